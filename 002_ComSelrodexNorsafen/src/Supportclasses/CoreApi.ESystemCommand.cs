@@ -1,0 +1,202 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Selrodex.Norsafen.Supportclasses {
+    public partial class CoreApi {
+        
+        /// <summary>
+        /// Various types of system commands to perform a function for the InsightSDK.
+        /// </summary>
+        /// <remarks>
+        /// <para>Various types of system commands to perform a function for the InsightSDK.</para>
+        /// </remarks>
+        [global::Android.Runtime.Register("com/selrodex/norsafen/supportclasses/CoreApi$ESystemCommand", DoNotGenerateAcw=true)]
+        public sealed class ESystemCommand : global::Java.Lang.Enum {
+            
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.selrodex.norsafen.supportclasses']/class[@name='CoreApi.ESystemCommand']/field[@name='AppStateChange']"
+            [Register ("AppStateChange")]
+            public static global::Com.Selrodex.Norsafen.Supportclasses.CoreApi.ESystemCommand AppStateChange {
+                // Each access fetches the Java enum constant again and wraps it; compare by Equals
+                // or Value rather than by reference.
+                get {
+                    const string __id = "AppStateChange.Lcom/selrodex/norsafen/supportclasses/CoreApi$ESystemCommand;";
+            		// GetObjectValue returns a local JNI reference that the next line takes
+            		// ownership of.
+            		var __ret = Com.Selrodex.Norsafen.Supportclasses.CoreApi.ESystemCommand._members.StaticFields.GetObjectValue (__id);
+            		// TransferLocalRef makes the wrapper own and release that local reference.
+            		return global::Java.Lang.Object.GetObject<global::Com.Selrodex.Norsafen.Supportclasses.CoreApi.ESystemCommand> (__ret.Handle, JniHandleOwnership.TransferLocalRef);
+                }
+            }
+            
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.selrodex.norsafen.supportclasses']/class[@name='CoreApi.ESystemCommand']/field[@name='AudioFocusChange']"
+            [Register ("AudioFocusChange")]
+            public static global::Com.Selrodex.Norsafen.Supportclasses.CoreApi.ESystemCommand AudioFocusChange {
+                // Fetched from the Java enum on each access.
+                get {
+                    const string __id = "AudioFocusChange.Lcom/selrodex/norsafen/supportclasses/CoreApi$ESystemCommand;";
+            		var __ret = Com.Selrodex.Norsafen.Supportclasses.CoreApi.ESystemCommand._members.StaticFields.GetObjectValue (__id);
+            		return global::Java.Lang.Object.GetObject<global::Com.Selrodex.Norsafen.Supportclasses.CoreApi.ESystemCommand> (__ret.Handle, JniHandleOwnership.TransferLocalRef);
+                }
+            }
+            
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.selrodex.norsafen.supportclasses']/class[@name='CoreApi.ESystemCommand']/field[@name='AudioDeviceAvailabilityChange']"
+            [Register ("AudioDeviceAvailabilityChange")]
+            public static global::Com.Selrodex.Norsafen.Supportclasses.CoreApi.ESystemCommand AudioDeviceAvailabilityChange {
+                // Fetched from the Java enum on each access.
+                get {
+                    const string __id = "AudioDeviceAvailabilityChange.Lcom/selrodex/norsafen/supportclasses/CoreApi$ESystemCommand;";
+            		var __ret = Com.Selrodex.Norsafen.Supportclasses.CoreApi.ESystemCommand._members.StaticFields.GetObjectValue (__id);
+            		return global::Java.Lang.Object.GetObject<global::Com.Selrodex.Norsafen.Supportclasses.CoreApi.ESystemCommand> (__ret.Handle, JniHandleOwnership.TransferLocalRef);
+                }
+            }
+            
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.selrodex.norsafen.supportclasses']/class[@name='CoreApi.ESystemCommand']/field[@name='VideoDeviceAvailabilityChange']"
+            [Register ("VideoDeviceAvailabilityChange")]
+            public static global::Com.Selrodex.Norsafen.Supportclasses.CoreApi.ESystemCommand VideoDeviceAvailabilityChange {
+                // Fetched from the Java enum on each access.
+                get {
+                    const string __id = "VideoDeviceAvailabilityChange.Lcom/selrodex/norsafen/supportclasses/CoreApi$ESystemCommand;";
+            		var __ret = Com.Selrodex.Norsafen.Supportclasses.CoreApi.ESystemCommand._members.StaticFields.GetObjectValue (__id);
+            		return global::Java.Lang.Object.GetObject<global::Com.Selrodex.Norsafen.Supportclasses.CoreApi.ESystemCommand> (__ret.Handle, JniHandleOwnership.TransferLocalRef);
+                }
+            }
+            
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.selrodex.norsafen.supportclasses']/class[@name='CoreApi.ESystemCommand']/field[@name='SetLocalAudioSaveState']"
+            [Register ("SetLocalAudioSaveState")]
+            public static global::Com.Selrodex.Norsafen.Supportclasses.CoreApi.ESystemCommand SetLocalAudioSaveState {
+                // Fetched from the Java enum on each access.
+                get {
+                    const string __id = "SetLocalAudioSaveState.Lcom/selrodex/norsafen/supportclasses/CoreApi$ESystemCommand;";
+            		var __ret = Com.Selrodex.Norsafen.Supportclasses.CoreApi.ESystemCommand._members.StaticFields.GetObjectValue (__id);
+            		return global::Java.Lang.Object.GetObject<global::Com.Selrodex.Norsafen.Supportclasses.CoreApi.ESystemCommand> (__ret.Handle, JniHandleOwnership.TransferLocalRef);
+                }
+            }
+            
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.selrodex.norsafen.supportclasses']/class[@name='CoreApi.ESystemCommand']/field[@name='InitializeAudioEffects']"
+            [Register ("InitializeAudioEffects")]
+            public static global::Com.Selrodex.Norsafen.Supportclasses.CoreApi.ESystemCommand InitializeAudioEffects {
+                // Fetched from the Java enum on each access.
+                get {
+                    const string __id = "InitializeAudioEffects.Lcom/selrodex/norsafen/supportclasses/CoreApi$ESystemCommand;";
+            		var __ret = Com.Selrodex.Norsafen.Supportclasses.CoreApi.ESystemCommand._members.StaticFields.GetObjectValue (__id);
+            		return global::Java.Lang.Object.GetObject<global::Com.Selrodex.Norsafen.Supportclasses.CoreApi.ESystemCommand> (__ret.Handle, JniHandleOwnership.TransferLocalRef);
+                }
+            }
+            
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.selrodex.norsafen.supportclasses']/class[@name='CoreApi.ESystemCommand']/field[@name='SetRemoteAudioSaveState']"
+            [Register ("SetRemoteAudioSaveState")]
+            public static global::Com.Selrodex.Norsafen.Supportclasses.CoreApi.ESystemCommand SetRemoteAudioSaveState {
+                // Fetched from the Java enum on each access.
+                get {
+                    const string __id = "SetRemoteAudioSaveState.Lcom/selrodex/norsafen/supportclasses/CoreApi$ESystemCommand;";
+            		var __ret = Com.Selrodex.Norsafen.Supportclasses.CoreApi.ESystemCommand._members.StaticFields.GetObjectValue (__id);
+            		return global::Java.Lang.Object.GetObject<global::Com.Selrodex.Norsafen.Supportclasses.CoreApi.ESystemCommand> (__ret.Handle, JniHandleOwnership.TransferLocalRef);
+                }
+            }
+            
+            // Metadata.xml XPath field reference: path="/api/package[@name='com.selrodex.norsafen.supportclasses']/class[@name='CoreApi.ESystemCommand']/field[@name='NotifyVideoInitializationEvent']"
+            [Register ("NotifyVideoInitializationEvent")]
+            public static global::Com.Selrodex.Norsafen.Supportclasses.CoreApi.ESystemCommand NotifyVideoInitializationEvent {
+                // Fetched from the Java enum on each access.
+                get {
+                    const string __id = "NotifyVideoInitializationEvent.Lcom/selrodex/norsafen/supportclasses/CoreApi$ESystemCommand;";
+            		var __ret = Com.Selrodex.Norsafen.Supportclasses.CoreApi.ESystemCommand._members.StaticFields.GetObjectValue (__id);
+            		return global::Java.Lang.Object.GetObject<global::Com.Selrodex.Norsafen.Supportclasses.CoreApi.ESystemCommand> (__ret.Handle, JniHandleOwnership.TransferLocalRef);
+                }
+            }
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.selrodex.norsafen.supportclasses']/class[@name='CoreApi.ESystemCommand']/method[@name='getValue' and count(parameter)=0]"
+            public unsafe int Value {
+                // Maps to the Java getValue method; this integer, not the ordinal, is what fits
+                // the int parameter of CoreSystemNative.
+                [global::Android.Runtime.Register ("getValue", "()I", "")]
+                get {
+                    const string __id = "getValue.()I";
+            		try {
+            			// Dispatched virtually on the Java object.
+            			var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
+            			return __rm;
+            		} finally {
+            		}
+                }
+            }
+
+            /// <summary>
+            /// Member cache bound to the nested Java class; the dollar sign is the JNI form of an
+            /// inner class name.
+            /// </summary>
+            private static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrodex/norsafen/supportclasses/CoreApi$ESystemCommand", typeof (ESystemCommand));
+
+            internal static IntPtr class_ref {
+                get {
+                    return _members.JniPeerType.PeerReference.Handle;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+            public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+                get { return _members; }
+            }
+
+            [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+            protected override IntPtr ThresholdClass {
+                get { return class_ref; }
+            }
+
+            [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+            protected override global::System.Type ThresholdType {
+                get { return _members.ManagedPeerType; }
+            }
+
+            /// <summary>
+            /// Internal because only the runtime wraps existing Java enum constants.
+            /// </summary>
+            internal ESystemCommand (IntPtr javaReference, JniHandleOwnership transfer) : 
+                    base (javaReference, transfer)
+            {
+            }
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.selrodex.norsafen.supportclasses']/class[@name='CoreApi.ESystemCommand']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+            [global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/selrodex/norsafen/supportclasses/CoreApi$ESystemCommand;", "")]
+            public static unsafe global::Com.Selrodex.Norsafen.Supportclasses.CoreApi.ESystemCommand ValueOf (string name)
+            {
+                const string __id = "valueOf.(Ljava/lang/String;)Lcom/selrodex/norsafen/supportclasses/CoreApi$ESystemCommand;";
+
+                // The Java string is a local reference owned by this method.
+                IntPtr native_name = global::Android.Runtime.JNIEnv.NewString (name);
+                try {
+                    var __args = stackalloc JniArgumentValue [1];
+                    __args [0] = new JniArgumentValue (native_name);
+                    var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
+                    // An unknown name makes Java throw, which surfaces here as a managed
+                    // exception.
+                    return global::Java.Lang.Object.GetObject<global::Com.Selrodex.Norsafen.Supportclasses.CoreApi.ESystemCommand> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                } finally {
+                    // Released in finally so the local reference does not leak when valueOf
+                    // throws.
+                    global::Android.Runtime.JNIEnv.DeleteLocalRef (native_name);
+                }
+            }
+            
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.selrodex.norsafen.supportclasses']/class[@name='CoreApi.ESystemCommand']/method[@name='values' and count(parameter)=0]"
+            [global::Android.Runtime.Register ("values", "()[Lcom/selrodex/norsafen/supportclasses/CoreApi$ESystemCommand;", "")]
+            public static unsafe global::Com.Selrodex.Norsafen.Supportclasses.CoreApi.ESystemCommand[] Values ()
+            {
+                const string __id = "values.()[Lcom/selrodex/norsafen/supportclasses/CoreApi$ESystemCommand;";
+                try {
+                    // Java values returns a fresh array in declaration order.
+                    var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
+                    // GetArray copies into a new managed array and takes over the Java array
+                    // reference.
+                    return (global::Com.Selrodex.Norsafen.Supportclasses.CoreApi.ESystemCommand[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Selrodex.Norsafen.Supportclasses.CoreApi.ESystemCommand));
+                } finally {
+                }
+            }
+        
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+
+namespace Selrodex.OpmApi.Common
+{
+    /// <summary>
+    /// Provides summary information
+    /// </summary>
+    /// <remarks>
+    /// Summary information includes the primary information provided for the
+    /// given object.
+    /// </remarks>
+    public interface IContactListInfo
+    {
+        /// <summary>
+        /// The unique id of this object
+        /// </summary>
+        string UniqueId { get; set; }
+
+        /// <summary>
+        /// Name of this object
+        /// </summary>
+        string Name { get; set; }
+
+        /// <summary>
+        /// Description of this object, if supported
+        /// </summary>
+        string Description { get; set; }
+
+        /// <summary>
+        /// Indicates whether this object is enabled or disabled
+        /// </summary>
+        EntityState EntityState { get; set; }
+
+        /// <summary>
+        /// The last time that this objcect was modified in OPM (UTC)
+        /// </summary>
+        /// <remarks>
+        /// Times in OPM are stored as standard UTC times. As long as a calling application stores/serializes
+        /// this object in the UTC Standard, time zone conversions will be handled properly across server instances.
+        /// </remarks>
+        DateTime LastModifiedTimeUtc { get; set; }
+
+    }
+}
