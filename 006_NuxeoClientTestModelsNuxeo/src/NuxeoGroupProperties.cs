@@ -8,12 +8,12 @@ namespace NuxeoClientTest.Models.Nuxeo
     public class NuxeoGroupProperties
     {
         [JsonProperty("tenantId")]
-        public static string TenantId { get; set; }
+        public string TenantId { get; set; }
         [JsonProperty("description")]
-        public static string Description { get; set; }
+        public string Description { get; set; }
         [JsonProperty("grouplabel")]
-        public static string GroupLabel { get; set; }
+        public string GroupLabel { get; set; }
         [JsonProperty("groupname")]
-        public static string GroupName { get; set; }
+        public string GroupName { get; set; }
     }
 }
