@@ -113,8 +113,7 @@ namespace Selrodex.Utility
             set
             {
                 // Letters not valid for this coordinate type, and any other text, are ignored
-                // without error. The check uses the trimmed upper-case form, but value is stored
-                // as given.
+                // without error. The trimmed upper-case form is checked and stored.
                 string direction = value.ToUpper().Trim();
                 switch (direction)
                 {
@@ -122,14 +121,14 @@ namespace Selrodex.Utility
                     case South:
                         if (this.gpsCoordinateType == GpsCoordinateType.Latitude)
                         {
-                            this.direction = value;
+                            this.direction = direction;
                         }
                         break;
                     case East:
                     case West:
                         if (this.gpsCoordinateType == GpsCoordinateType.Longitude)
                         {
-                            this.direction = value;
+                            this.direction = direction;
                         }
                         break;
                 }

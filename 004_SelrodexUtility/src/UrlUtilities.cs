@@ -107,7 +107,7 @@ namespace Selrodex.Utility
                     return false;
                 }
 
-                int index2 = uri.IndexOf("@", index + 1);
+                int index2 = uri.IndexOf(":", index3 + 1);
                 if (index2 != -1)
                 {
                     return false;
