@@ -16,7 +16,7 @@ namespace Selrodex.OpmApi
         private const string CONFIG_CONTACTS = "Contacts";
 
         private const string SERVER = "Server";
-        private const string CONTACT = "Contact";
+        private const string CONTACT = "contact";
         private const string NAME = "Name";
         private const string URI = "Uri";
 

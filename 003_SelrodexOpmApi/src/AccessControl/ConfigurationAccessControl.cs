@@ -570,12 +570,38 @@ namespace Selrodex.OpmApi.AccessControl
             return retVal;
         }
         /// <summary>
-        /// Always reports failure. As a result, Save(string) returns false after creating or
-        /// truncating the file at fileName.
+        /// Writes this instance's own per-product list in the schema at the top of this file, which
+        /// Load reads back. A level with a name is written as that name, any other as its number.
         /// </summary>
         public bool Save(Stream configStream)
         {
-            return false;
+            if (configStream == null)
+            {
+                return false;
+            }
+            using (XmlWriter writer = XmlWriter.Create(configStream, new XmlWriterSettings { Indent = true, CloseOutput = false }))
+            {
+                writer.WriteStartElement("ConfigurationAccessControl");
+                writer.WriteStartElement("products");
+                foreach (var product in deviceList)
+                {
+                    writer.WriteStartElement("product");
+                    writer.WriteAttributeString("id", ((int)product.Key).ToString());
+                    writer.WriteStartElement("permissions");
+                    foreach (ConfigurationItem item in product.Value.Values)
+                    {
+                        writer.WriteStartElement("permission");
+                        writer.WriteAttributeString("id", ((int)item.Id).ToString());
+                        writer.WriteElementString("access", ((EConfigAccessLevel)item.Level).ToString());
+                        writer.WriteEndElement();
+                    }
+                    writer.WriteEndElement();
+                    writer.WriteEndElement();
+                }
+                writer.WriteEndElement();
+                writer.WriteEndElement();
+            }
+            return true;
         }
         //***********************************************************************
         //***********************************************************************

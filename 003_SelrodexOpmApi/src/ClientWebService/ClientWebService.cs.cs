@@ -2358,7 +2358,7 @@ namespace Selrodex.OpmApi.ClientWebService
             }
         }
 
-        public bool ShouldSerializeUser()
+        public bool ShouldSerializeUserXml()
         {
             return ResultCode == GetResult.Success;
         }

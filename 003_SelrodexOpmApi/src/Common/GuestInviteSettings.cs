@@ -72,8 +72,7 @@ namespace Selrodex.OpmApi.Common
             GuestUsersMaxSmsMessageLength = string.IsNullOrEmpty(settings[EConfigAccessItem.GuestInviteSmsMaxMessageLength]) ? 100 : int.Parse(settings[EConfigAccessItem.GuestInviteSmsMaxMessageLength]);
             GuestUsersMustChangeInitialPassword = settings[EConfigAccessItem.GuestInviteChangeTemporaryPassword] == "yes";
             GuestUsersSendConfirmationEmail = settings[EConfigAccessItem.GuestInviteInvitationSendConfirmation] == "yes";
-            // Uses the same key as GuestUsersEnabled, so both flags always match.
-            ExpiryTimeSelectable = settings[EConfigAccessItem.GuestInviteAllowInviteExternalGuests] == "yes";
+            ExpiryTimeSelectable = settings[EConfigAccessItem.GuestInviteChooseExpiryTime] == "yes";
             // Empty falls back to 24 hours.
             DefaultExpiryHours = string.IsNullOrEmpty(settings[EConfigAccessItem.GuestInviteExpiry]) ? 24 : int.Parse(settings[EConfigAccessItem.GuestInviteExpiry]);
             RecordImageAndVideoEnabled = settings[EConfigAccessItem.GuestInviteDisableRecording] == "yes";

@@ -90,6 +90,7 @@ namespace Selrodex.OpmApi.Common
                 {
                     settings.SipExternalServer.Password = Selrodex.Utility.LegacySecurityUtilities.DeobfuscateString(settings.SipExternalServer.Password);
                 }
+                settings.SipExternalServer.Domain = XmlUtility.ReadElement(contentNode, "sip_domain", true, settings.SipExternalServer.Domain);
                 settings.SipExternalServer.AuthTypes = XmlUtility.ReadUnsignedIntegerElement(contentNode, "sip_authtypes", settings.SipExternalServer.AuthTypes);
 
                 settings.SipInternalServer.Address = XmlUtility.ReadElement(contentNode, "sip_registrar_int", true, settings.SipInternalServer.Address);
@@ -100,6 +101,7 @@ namespace Selrodex.OpmApi.Common
                 {
                     settings.SipInternalServer.Password = Selrodex.Utility.LegacySecurityUtilities.DeobfuscateString(settings.SipInternalServer.Password);
                 }
+                settings.SipInternalServer.Domain = XmlUtility.ReadElement(contentNode, "sip_domain_int", true, settings.SipInternalServer.Domain);
                 settings.SipInternalServer.AuthTypes = XmlUtility.ReadUnsignedIntegerElement(contentNode, "sip_authtypes_int", settings.SipInternalServer.AuthTypes);
                 // The tick value is always wrapped as DateTimeKind.Utc.
                 settings.LastModifiedTimeUtc = new DateTime(XmlUtility.ReadLongElement(contentNode, "last_modified_time_utc", settings.LastModifiedTimeUtc.Ticks), DateTimeKind.Utc);

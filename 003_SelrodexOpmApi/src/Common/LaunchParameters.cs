@@ -203,7 +203,7 @@ namespace Selrodex.OpmApi.Common
         public static LaunchParameters FromDictionary(Dictionary<string, object> launchParams)
         {
             object o;
-            if (launchParams.TryGetValue("a", out o))
+            if (launchParams.TryGetValue("a", out o) || launchParams.TryGetValue(LaunchParameterKey.Action.ToString(), out o))
             {
                 switch (Convert.ToString(o))
                 {

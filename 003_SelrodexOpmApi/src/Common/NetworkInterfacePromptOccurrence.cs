@@ -15,6 +15,7 @@ namespace Selrodex.OpmApi.Common
         /// </summary>
         Always,
         Never,
-        OnFirstLogin
+        OnFirstLogin,
+        Startup
     }
 }

@@ -9,6 +9,7 @@ namespace Selrodex.OpmApi.Common
         /// Implicit numbering, so AsRequired is 0 and is the default.
         /// </summary>
         AsRequired,
-        OnLogin
+        OnLogin,
+        AlwaysAccept
     }
 }

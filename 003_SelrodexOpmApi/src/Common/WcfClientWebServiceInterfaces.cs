@@ -60,14 +60,16 @@ namespace Selrodex.OpmApi.Common
     public enum AutoLoginPromptMode : int
     {
         Disabled = 0,
-        Enabled = 1
+        Enabled = 1,
+        DisableAfterSuccessfulLogin = 2
     }
     #endregion
     #region BatteryOptimizationPromptOccurrence
     public enum BatteryOptimizationPromptOccurrence : int
     {
         Always = 0,
-        ManualOnly = 1
+        ManualOnly = 1,
+        None = 2
     }
     #endregion
     #region ChangePasswordResult

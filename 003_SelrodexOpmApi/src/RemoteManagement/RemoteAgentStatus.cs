@@ -607,7 +607,7 @@ namespace Selrodex.OpmApi.RemoteManagement
                             writer.WriteEndElement();
                         }
                         {
-                            writer.WriteStartElement("W");
+                            writer.WriteStartElement("WR");
                             writer.WriteElementString("LC", this.wiredLinkConnected ? "yes" : "no");
                             writer.WriteEndElement();
                         }
@@ -792,9 +792,8 @@ namespace Selrodex.OpmApi.RemoteManagement
                         foreach (MRMUriStruct uriStruct in snmpUpdateUriList)
                         {
                             writer.WriteStartElement("U");
-                            // This writes Type.ToString(), and Load reads "T" as an integer.
-                            // Whether these match depends on what ToString produces for this type.
-                            writer.WriteElementString("T", uriStruct.Type.ToString());
+                            // Written as an integer, as Load reads "T".
+                            writer.WriteElementString("T", ((int)uriStruct.Type).ToString());
                             // The URI fields are written with ToString, so each of them must be
                             // non-null for this entry to be written.
                             writer.WriteElementString("B", uriStruct.BaseUri.ToString());
