@@ -139,7 +139,7 @@ namespace Selrodex.VideoPortalApi
             mbEnableUpload = enableUpload;
             mServerUrl = EnsureDirectoryEndsWithSlash(url);
 
-            mCredentials = new Authorization(user, password.SecureData);
+            mCredentials = new NuxeoClient.Authorization(user, password.SecureData);
         }
 
         /// <summary>
@@ -896,7 +896,7 @@ namespace Selrodex.VideoPortalApi
                     else
         {
                         // Need to get rid of existing groups
-                        userResponse.Json[Constants.JSON_FIELD_PROPERTIES][Constants.JSON_FIELD_GROUPS] = new JArray("");
+                        userResponse.Json[Constants.JSON_FIELD_PROPERTIES][Constants.JSON_FIELD_GROUPS] = new JArray();
                     }
                     if (tenantId != null)
                     {
@@ -931,8 +931,7 @@ namespace Selrodex.VideoPortalApi
                                                     "&permission=rw");
 
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(fullUrl);
-            string encodedUsernamePassword = Convert.ToBase64String(Encoding.GetEncoding("ISO-8859-1").GetBytes(mCredentials.Username + ":" + mCredentials.Password?.ToString()));
-            request.Headers.Add("Authorization", "Basic " + encodedUsernamePassword);
+            request.Headers.Add("Authorization", mCredentials.GenerateAuthorizationParameter());
             using(WebResponse response = await request.GetResponseAsync())
             {
                 using (StreamReader sr = new StreamReader(response.GetResponseStream()))
@@ -1029,7 +1028,7 @@ namespace Selrodex.VideoPortalApi
             var group = new JObject
             {
                 [Constants.JSON_FIELD_ENTITY_TYPE] = Constants.JSON_ENTITY_TYPE_GROUP,
-                [Constants.JSON_FIELD_GROUPNAME] = groupId,
+                [Constants.JSON_FIELD_GROUPNAME] = ComputeTenantGroupOrUserName(groupId, tenantId),
             };
             if (members != null && members.Length > 0)
             {
@@ -1287,7 +1286,7 @@ namespace Selrodex.VideoPortalApi
                 if (index != -1)
                 {
                     var newEnd = index + lastSegment.Length + 1;
-                    if (index < path.Length)
+                    if (newEnd < path.Length)
                     {
                         path = Path.Combine(dataPath, path.Substring(newEnd));
                         // The flag is passed by ref so one pass over many jobs reports whether any
@@ -1877,7 +1876,7 @@ namespace Selrodex.VideoPortalApi
             if (vuj.State != s || forceEvent)
             {
                 vuj.State = s;
-                UploadEvent?.BeginInvoke(this, new VideoPortalUploadEventArgs(EUploadEventType.StateChange, vuj), null, null);
+                Task.Run(() => UploadEvent?.Invoke(this, new VideoPortalUploadEventArgs(EUploadEventType.StateChange, vuj)));
             }
         }
         VpUploadJob FindOrCreateOfflineUploadJob(string filename)
@@ -2817,7 +2816,7 @@ namespace Selrodex.VideoPortalApi
                 var f = folder[folder.Length - 1] == Path.DirectorySeparatorChar || folder[folder.Length - 1] == Path.AltDirectorySeparatorChar ? folder.Substring(0, folder.Length - 1) : (string)folder.Clone();
 
                 // First get a list of files that have already been uploaded from this folder
-                var inf = GetUploadFileInfoForCall(folder);
+                var inf = GetUploadFileInfoForCall(f);
 
                 var jobList = new List<string>();
                 if (fns == null)
