@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net.Http;
 using System.Threading.Tasks;
 using NuxeoClient.Uploader;
@@ -52,9 +53,14 @@ namespace NuxeoClient.Wrappers
             this.client = client;
         }
 
+        /// <summary>Bytes the server holds of each file, as the last Info() reported.</summary>
+        internal long[] UploadedBytes { get; private set; }
+
         public async Task<EntityList<Entity>> Info()
         {
-            return (EntityList<Entity>)await client.Send(new HttpRequestMessage(HttpMethod.Get, client.RestPath + "upload/" + BatchId)) ?? new EntityList<Entity>();
+            var files = (EntityList<Entity>)await client.Send(new HttpRequestMessage(HttpMethod.Get, client.RestPath + "upload/" + BatchId)) ?? new EntityList<Entity>();
+            UploadedBytes = files.Select(file => (file as BatchFile)?.UploadedSize ?? 0).ToArray();
+            return files;
         }
 
         public async Task Cancel()
@@ -161,24 +167,38 @@ namespace NuxeoClient.Wrappers
                     throw new FileNotFoundException(fileName);
                 }
                 byte[] content = File.ReadAllBytes(fileName);
-                int size = chunked ? Math.Max(1, chunkSize) : Math.Max(1, content.Length);
-                int chunkCount = Math.Max(1, (content.Length + size - 1) / size);
+                int first = Batch.UploadedChunkId + 1, chunkCount, size;
+                long offset = 0;
+                if (first > 0 && Batch.UploadedBytes?.Length > index && Batch.ChunkCount > first)
+                {
+                    // Resuming part-way: the file keeps its chunk count, and the chunks left share
+                    // the bytes the server doesn't hold yet.
+                    chunkCount = Batch.ChunkCount;
+                    offset = Batch.UploadedBytes[index];
+                    size = (int)Math.Max(1, (content.Length - offset + chunkCount - first - 1) / (chunkCount - first));
+                }
+                else
+                {
+                    first = 0;
+                    size = chunked ? Math.Max(1, chunkSize) : Math.Max(1, content.Length);
+                    chunkCount = Math.Max(1, (content.Length + size - 1) / size);
+                }
                 Batch.FileIndex = index;
                 Batch.ChunkCount = chunkCount;
                 Batch.UploadSize = content.Length;
                 Batch.UploadType = chunked ? "chunked" : "normal";
 
-                for (int chunk = Batch.UploadedChunkId + 1; chunk < chunkCount; chunk++)
+                for (int chunk = first; chunk < chunkCount; chunk++)
                 {
                     await WhilePaused();
                     if (Batch.Cancelled)
                     {
                         return Batch;
                     }
-                    int length = Math.Min(size, content.Length - chunk * size);
+                    int length = (int)Math.Min(size, content.Length - offset);
                     var request = new HttpRequestMessage(HttpMethod.Post, client.RestPath + "upload/" + Batch.BatchId + "/" + index)
                     {
-                        Content = new ByteArrayContent(content, chunk * size, Math.Max(0, length)),
+                        Content = new ByteArrayContent(content, (int)offset, Math.Max(0, length)),
                     };
                     request.Content.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue("application/octet-stream");
                     request.Headers.TryAddWithoutValidation("X-Upload-Type", Batch.UploadType);
@@ -189,6 +209,7 @@ namespace NuxeoClient.Wrappers
                     request.Headers.TryAddWithoutValidation("X-File-Size", content.Length.ToString());
                     await client.Send(request);
                     Batch.UploadedChunkId = chunk;
+                    offset += length;
                     Raise(new UploaderEventArgs { EventType = EUploaderEventType.UploadProgressUpdate, ServerXPath = ServerXPath, Batch = Batch, FileIndex = index, PercentComplete = (chunk + 1) * 100 / chunkCount });
                     await Batch.Throttle(length);
                 }

@@ -56,6 +56,7 @@ namespace NuxeoClient.Wrappers
                     UploadType = (string)obj["uploadType"],
                     ChunkCount = (int?)obj["chunkCount"] ?? 1,
                     UploadedChunkIds = obj["uploadedChunkIds"]?.ToObject<int[]>() ?? new int[0],
+                    UploadedSize = (long?)obj["uploadedSize"] ?? 0,
                 };
             }
             else
@@ -216,6 +217,8 @@ namespace NuxeoClient.Wrappers
         public string Size { get; set; }
 
         public string UploadType { get; set; }
+
+        internal long UploadedSize { get; set; }
     }
 }
 
