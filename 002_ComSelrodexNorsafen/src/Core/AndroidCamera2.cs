@@ -59,7 +59,7 @@ namespace Com.Selrodex.Norsafen.Core {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.selrodex.norsafen.core']/class[@name='AndroidCamera2']/constructor[@name='AndroidCamera2' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public AndroidCamera2 ()
+		public unsafe AndroidCamera2 ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle may already be set when the Java side built the object first and then

@@ -9,6 +9,7 @@ namespace Com.Selrodex.Norsafen.Supportclasses {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.selrodex.norsafen.supportclasses']/class[@name='Device']"
 	public partial class Device : global::Java.Lang.Object {
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.selrodex.norsafen.supportclasses']/class[@name='Device.Transform']"
+		[global::Android.Runtime.Register ("com/selrodex/norsafen/supportclasses/Device$Transform", DoNotGenerateAcw=true)]
 		public partial class Transform : global::Java.Lang.Object
 		{
 			/// <summary>
@@ -16,6 +17,51 @@ namespace Com.Selrodex.Norsafen.Supportclasses {
 			/// or every member lookup fails.
 			/// </summary>
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/selrodex/norsafen/supportclasses/Device$Transform", typeof (Transform));
+
+			internal static IntPtr class_ref {
+				get {
+					return _members.JniPeerType.PeerReference.Handle;
+				}
+			}
+
+			[DebuggerBrowsable (DebuggerBrowsableState.Never)]
+			[EditorBrowsable (EditorBrowsableState.Never)]
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			[DebuggerBrowsable (DebuggerBrowsableState.Never)]
+			[EditorBrowsable (EditorBrowsableState.Never)]
+			protected override IntPtr ThresholdClass {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			[DebuggerBrowsable (DebuggerBrowsableState.Never)]
+			[EditorBrowsable (EditorBrowsableState.Never)]
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+			protected Transform (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			static Delegate? cb_fromXml_Lorg_xmlpull_v1_XmlPullParser_;
+#pragma warning disable 0169
+			static Delegate GetFromXml_Lorg_xmlpull_v1_XmlPullParser_Handler ()
+			{
+				if (cb_fromXml_Lorg_xmlpull_v1_XmlPullParser_ == null)
+					cb_fromXml_Lorg_xmlpull_v1_XmlPullParser_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_FromXml_Lorg_xmlpull_v1_XmlPullParser_);
+				return cb_fromXml_Lorg_xmlpull_v1_XmlPullParser_;
+			}
+
+			static IntPtr n_FromXml_Lorg_xmlpull_v1_XmlPullParser_ (IntPtr jnienv, IntPtr native__this, IntPtr native_xpp)
+			{
+				global::Com.Selrodex.Norsafen.Supportclasses.Device.Transform __this = global::Java.Lang.Object.GetObject<global::Com.Selrodex.Norsafen.Supportclasses.Device.Transform> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::System.Xml.XmlReader xpp = global::Android.Runtime.XmlPullParserReader.FromJniHandle (native_xpp, JniHandleOwnership.DoNotTransfer)!;
+				return JNIEnv.ToLocalJniHandle (__this.FromXml (xpp));
+			}
+
+			static Delegate? cb_toXml_Lorg_xmlpull_v1_XmlSerializer_;
+#pragma warning restore 0169
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.selrodex.norsafen.supportclasses']/class[@name='Device.Transform']/method[@name='fromXml' and count(parameter)=1 and parameter[1][@type='org.xmlpull.v1.XmlPullParser']]"
 			[Register ("fromXml", "(Lorg/xmlpull/v1/XmlPullParser;)Lcom/selrodex/norsafen/supportclasses/Device$Transform;", "GetFromXml_Lorg_xmlpull_v1_XmlPullParser_Handler")]

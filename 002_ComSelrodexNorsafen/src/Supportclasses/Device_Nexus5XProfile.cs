@@ -41,7 +41,7 @@ namespace Com.Selrodex.Norsafen.Supportclasses {
 			protected Nexus5XProfile (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-			public Nexus5XProfile () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Nexus5XProfile () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				const string __id = "()V";
 

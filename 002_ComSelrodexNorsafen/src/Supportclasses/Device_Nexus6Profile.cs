@@ -60,7 +60,7 @@ namespace Com.Selrodex.Norsafen.Supportclasses {
 			protected Nexus6Profile (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-			public Nexus6Profile () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Nexus6Profile () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				const string __id = "()V";
 

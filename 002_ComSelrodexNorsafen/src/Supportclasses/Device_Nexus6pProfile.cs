@@ -61,7 +61,7 @@ namespace Com.Selrodex.Norsafen.Supportclasses {
 			protected Nexus6pProfile (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-			public Nexus6pProfile () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Nexus6pProfile () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				const string __id = "()V";
 

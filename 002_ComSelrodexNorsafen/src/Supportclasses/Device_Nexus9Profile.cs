@@ -56,7 +56,7 @@ namespace Com.Selrodex.Norsafen.Supportclasses {
 			protected Nexus9Profile (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-			public Nexus9Profile () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Nexus9Profile () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				const string __id = "()V";
 
