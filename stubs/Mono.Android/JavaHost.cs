@@ -25,7 +25,7 @@ namespace Android.Runtime
         /// <summary>Numbers and booleans as sent; handles as what they stand for (string, array, list, peer or Java object), null for 0.</summary>
         public object[] Args { get; }
 
-        public override string ToString() => JavaClass + " " + Id + "(" + string.Join(", ", Args.Select(a => a ?? "null")) + ")";
+        public override string ToString() => JavaClass + " " + Id + " with [" + string.Join(", ", Args.Select(a => a ?? "null")) + "]";
     }
 
     /// <summary>An object that exists on the Java side only.</summary>
