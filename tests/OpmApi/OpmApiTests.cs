@@ -16,7 +16,7 @@ namespace Tests.OpmApi
 {
     public class OpmApiTests
     {
-        static OpmApiTests()
+        public OpmApiTests()
         {
             SecurityUtilities.FileEncryptionKey1 = "opm-test-key-1";
             SecurityUtilities.FileEncryptionKey2 = "opm-test-key-2";

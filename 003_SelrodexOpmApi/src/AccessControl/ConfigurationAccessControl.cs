@@ -575,10 +575,6 @@ namespace Selrodex.OpmApi.AccessControl
         /// </summary>
         public bool Save(Stream configStream)
         {
-            if (configStream == null)
-            {
-                return false;
-            }
             using (XmlWriter writer = XmlWriter.Create(configStream, new XmlWriterSettings { Indent = true, CloseOutput = false }))
             {
                 writer.WriteStartElement("ConfigurationAccessControl");
