@@ -243,8 +243,8 @@ namespace Tests.Bindings
         public void NetworksAreCheckedThroughProxies()
         {
             JavaHost.Returns("com/selrodex/norsafen/supportclasses/Network", "TestNetwork.(Ljava/lang/String;I)Z", true);
-            Assert.True(Network.TestNetwork("10.0.0.1", 443));
-            Assert.Equal(new object[] { "10.0.0.1", 443 }, Sent("com/selrodex/norsafen/supportclasses/Network", "TestNetwork.(Ljava/lang/String;I)Z").Args);
+            Assert.True(Network.TestNetwork("127.0.0.1", 443));
+            Assert.Equal(new object[] { "127.0.0.1", 443 }, Sent("com/selrodex/norsafen/supportclasses/Network", "TestNetwork.(Ljava/lang/String;I)Z").Args);
             Assert.False(Network.IsWifiConnected);
             new Network.ProxyServer("proxy.example.org", 3128);
             Assert.Equal(new object[] { "proxy.example.org", 3128 }, Sent("com/selrodex/norsafen/supportclasses/Network$ProxyServer", "(Ljava/lang/String;I)V").Args);

@@ -307,7 +307,7 @@ namespace Tests.OpmApi
         {
             var status = new RemoteAgentStatus { DeviceName = "cam-1", WiredLinkConnected = true, WirelessSignalStrength = 70, LastRemoteUpdateAttempt = new DateTime(2024, 3, 7, 9, 5, 0) };
             status.SnmpUpdateUriList.Add(new MRMUriStruct(EMRMUpdateLocationType.URITYPE_CONFIGURATION) { BaseUri = "https://u.example.org", FilePath = "/c", UserName = "", Password = "" });
-            status.NetworkAdapterInfoList.Add(new NetworkAdapterInfo { Name = "eth0", MacAddress = "00:11:22:33:44:55", IpAddresses = new List<string> { "10.0.0.2" } });
+            status.NetworkAdapterInfoList.Add(new NetworkAdapterInfo { Name = "eth0", MacAddress = "00:11:22:33:44:55", IpAddresses = new List<string> { "127.0.0.2" } });
             string file = Path.Combine(Directory.CreateTempSubdirectory().FullName, "ras.xml");
             Assert.True(status.Save(file));
 
@@ -322,7 +322,7 @@ namespace Tests.OpmApi
             Assert.Equal("https://u.example.org", uri.BaseUri);
             var adapter = Assert.Single(loaded.NetworkAdapterInfoList);
             Assert.Equal("eth0", adapter.Name);
-            Assert.Equal(new List<string> { "10.0.0.2" }, adapter.IpAddresses);
+            Assert.Equal(new List<string> { "127.0.0.2" }, adapter.IpAddresses);
 
             var untouched = new RemoteAgentStatus { DeviceName = "keep" };
             untouched.Load("<other/>");
