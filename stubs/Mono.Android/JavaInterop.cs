@@ -206,11 +206,9 @@ namespace Java.Interop
 
     public static class TypeManager
     {
-        private static readonly List<(string[] Packages, Converter<string, Type>[] Lookups)> registered = new List<(string[], Converter<string, Type>[])>();
-
+        /// <summary>Java never asks this stand-in for a managed type by package, so nothing is kept.</summary>
         public static void RegisterPackages(string[] packages, Converter<string, Type>[] lookups)
         {
-            lock (registered) registered.Add((packages, lookups));
         }
 
         /// <summary>Finds "javaType:ManagedType" in the mappings and gives the managed type's name, or null.</summary>

@@ -109,7 +109,6 @@ namespace NuxeoClient.Wrappers
 
         public string ServerXPath { get; set; }
 
-        private int numConcurrentUploads = 1;
 
         public bool Paused
         {
@@ -129,9 +128,9 @@ namespace NuxeoClient.Wrappers
             return this;
         }
 
+        /// <summary>This replacement uploads one file at a time, whatever the count.</summary>
         public Uploader SetNumConcurrentUploads(int count)
         {
-            numConcurrentUploads = count;
             return this;
         }
 
