@@ -1,6 +1,6 @@
 // Stand-in: a small working in-memory replacement of the Nuxeo server that Selrodex.VideoPortalApi
 // talks to. It keeps documents, users, groups, ACEs, upload batches, webhooks and tokens, and checks
-// Basic authentication on every request.
+// Basic authentication, or a token it issued, on every request.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -126,11 +126,12 @@ namespace NuxeoServer
 
         private string Authenticate(HttpListenerRequest request)
         {
-            string header = request.Headers["Authorization"] ?? "";
-            if (!header.StartsWith("Basic ")) return null;
-            string[] pair = Encoding.UTF8.GetString(Convert.FromBase64String(header.Substring(6))).Split(':', 2);
+            string header = request.Headers["Authorization"] ?? "", token = request.Headers["X-Authentication-Token"];
             lock (store)
             {
+                if (token != null) return tokens.GetValueOrDefault(token);
+                if (!header.StartsWith("Basic ")) return null;
+                string[] pair = Encoding.UTF8.GetString(Convert.FromBase64String(header.Substring(6))).Split(':', 2);
                 return pair.Length == 2 && users.TryGetValue(pair[0], out var u) && (string)u["password"] == pair[1] ? pair[0] : null;
             }
         }

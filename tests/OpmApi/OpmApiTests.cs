@@ -92,8 +92,9 @@ namespace Tests.OpmApi
             Assert.Equal("Guest", invite.FirstName);
             Assert.True(invite.CallImmediately);
             Assert.Equal(5u, invite.ExpiryInHours);
-            var form = new CustomFormInfo(ICustomFormHelper.ToXml(new CustomFormInfo("Login form", EntityState.Active, ECustomFormTrigger.Login, "{}")));
+            var form = new CustomFormInfo(ICustomFormHelper.ToXml(new CustomFormInfo("Login form", EntityState.Disabled, ECustomFormTrigger.Login, "{}")));
             Assert.Equal("Login form", form.Name);
+            Assert.Equal(EntityState.Disabled, form.EntityState);
             Assert.Equal(ECustomFormTrigger.Login, form.FormTrigger);
 
             var settings = new ClientSettings { SipEnabled = true };

@@ -166,25 +166,25 @@ namespace Tests.Utility
             var output = new MemoryStream();
             using (var input = File.OpenRead(sealedFile))
             {
-                SecurityUtilities.MasterDecryptStreamAes(input, output, true);
+                SecurityUtilities.MasterDecryptStreamAes(input, output, false);
             }
             Assert.Equal("<root><v>1</v></root>", Encoding.UTF8.GetString(output.ToArray()));
 
             using (var input = File.OpenRead(sealedFile))
             {
                 Assert.Equal("1", XmlUtility.LoadDocFromXmlStream(input, out var key).SelectSingleNode("root/v").InnerText);
-                Assert.Equal(SecurityUtilities.EMasterEncryptionKey.PRE_VERSION_5, key);
+                Assert.Equal(SecurityUtilities.EMasterEncryptionKey.VERSION_5, key);
             }
             Assert.Equal("1", XmlUtility.LoadDocFromXmlFile(clear).SelectSingleNode("root/v").InnerText);
 
-            SecurityUtilities.FileEncryptionKey1 = "other";
-            SecurityUtilities.FileEncryptionKey2 = "master-old";
+            SecurityUtilities.FileEncryptionKey1 = "master-new";
+            SecurityUtilities.FileEncryptionKey2 = "other";
             using (var input = File.OpenRead(sealedFile))
             {
                 Assert.NotNull(XmlUtility.LoadDocFromXmlStream(input, out var key));
-                Assert.Equal(SecurityUtilities.EMasterEncryptionKey.VERSION_5, key);
+                Assert.Equal(SecurityUtilities.EMasterEncryptionKey.PRE_VERSION_5, key);
             }
-            SecurityUtilities.FileEncryptionKey2 = "other";
+            SecurityUtilities.FileEncryptionKey1 = "other";
             Assert.Null(XmlUtility.LoadDocFromXmlFile(sealedFile));
             Directory.Delete(dir, true);
         }

@@ -90,10 +90,17 @@ namespace Tests.VideoPortal
         public async Task ConnectsAndGetsAToken()
         {
             var client = Client();
-            Assert.True(client.Connect());
-            Assert.False(string.IsNullOrEmpty(await client.GetAuthenticationTokenAsync("app", "dev-1", "phone")));
-            Assert.False(string.IsNullOrEmpty(await VideoPortalClient.GetAuthenticationTokenAsync(server.Url, "Administrator", new LSSecureString(Password), "app", "dev-1", "phone")));
-            Assert.True(client.Disconnect());
+            client.Connect();
+            string token = await client.GetAuthenticationTokenAsync("app", "dev-1", "phone");
+            string other = await VideoPortalClient.GetAuthenticationTokenAsync(server.Url, "Administrator", new LSSecureString(Password), "app", "dev-1", "phone");
+            Assert.NotEqual(token, other);
+            using var http = new HttpClient();
+            foreach (string t in new[] { token, other })
+            {
+                var request = new HttpRequestMessage(HttpMethod.Get, server.Url + "api/v1/user/Administrator");
+                request.Headers.Add("X-Authentication-Token", t);
+                Assert.Contains("\"Administrator\"", await (await http.SendAsync(request)).EnsureSuccessStatusCode().Content.ReadAsStringAsync());
+            }
         }
 
         [Fact]

@@ -19,10 +19,6 @@ namespace Selrodex.OpmApi.Common
 
         private DateTime lastModifiedTime;
 
-        /// <summary>
-        /// The entity state argument is ignored by the main constructor, so this form starts
-        /// Active, not Disabled.
-        /// </summary>
         public CustomFormInfo()
             : this("", EntityState.Disabled, ECustomFormTrigger.None, "")
         {
@@ -40,8 +36,7 @@ namespace Selrodex.OpmApi.Common
         public CustomFormInfo(string name, EntityState entityState, ECustomFormTrigger formTrigger, string jsonDefinition)
         {
             this.formId = "";
-            // Always Active; the entityState parameter is never read.
-            this.entityState = EntityState.Active;
+            this.entityState = entityState;
             this.lastModifiedTime = DateTime.UtcNow;
 
             this.name = name;
