@@ -56,7 +56,7 @@ using (var portal = new VideoPortalClient(url, user, new LSSecureString(password
 }
 
 // 002, 001, 007: calls that go to the Android runtime stand-in.
-JavaHost.ClearCalls();
+JavaHost.Reset();
 new AndroidCamera().Open("0");
 AndroidCaptureManager.SetFlashMode(1);
 new ScanningRect(50, 30);

@@ -105,13 +105,12 @@ namespace Android.Runtime
 
         public static IntPtr GetObjectClass(IntPtr handle) => JavaHost.Class(JavaHost.ClassOf(handle) ?? "java/lang/Object");
 
-        /// <summary>True for the object's own class, java/lang/Object, or a class its managed peer is registered under.</summary>
+        /// <summary>True for java/lang/Object, a class the object's Java class is (see JavaHost.IsA), or a [Register] name up its managed peer's type.</summary>
         public static bool IsInstanceOf(IntPtr handle, IntPtr javaClass)
         {
             string name = JavaHost.ValueOf(javaClass) as string;
-            if (name == "java/lang/Object" || JavaHost.ClassOf(handle) == name) return true;
             var peer = JavaHost.PeerOf(handle);
-            return peer != null && peer.GetType().GetInterfaces().Concat(new[] { peer.GetType() }).Any(t => JniPeerMembers.RegisteredClass(t) == name);
+            return name == "java/lang/Object" || JavaHost.IsA(JavaHost.ClassOf(handle), name) || peer != null && JniPeerMembers.RegisteredNames(peer.GetType()).Contains(name);
         }
 
         private sealed class MemberId

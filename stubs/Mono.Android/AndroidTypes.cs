@@ -1,6 +1,6 @@
 // Stand-in for the Android runtime: the Android and Java classes the bindings only name, each a
 // Java.Lang.Object peer with the (IntPtr, JniHandleOwnership) constructor, and the interfaces they
-// implement or take.
+// implement or take, and invokers that wrap the interfaces Java hands over.
 using System;
 using Android.Runtime;
 
@@ -195,9 +195,14 @@ namespace Javax.Microedition.Khronos.Egl
 
 namespace Java.Util
 {
-    [Register("java/util/Queue", "", "")]
+    [Register("java/util/Queue", "", "Java.Util.IQueueInvoker")]
     public interface IQueue : IJavaObject
     {
+    }
+
+    internal sealed class IQueueInvoker : Java.Lang.Object, IQueue
+    {
+        public IQueueInvoker(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
     }
 }
 
@@ -218,9 +223,14 @@ namespace Android.OS
         void WriteToParcel(Parcel dest, [GeneratedEnum] ParcelableWriteFlags flags);
     }
 
-    [Register("android/os/Parcelable$Creator", "", "")]
+    [Register("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
     public interface IParcelableCreator : IJavaObject
     {
+    }
+
+    internal sealed class IParcelableCreatorInvoker : Java.Lang.Object, IParcelableCreator
+    {
+        public IParcelableCreatorInvoker(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
     }
 }
 
@@ -314,16 +324,26 @@ namespace Android.Bluetooth
 
 namespace Javax.Microedition.Khronos.Opengles
 {
-    [Register("javax/microedition/khronos/opengles/GL10", "", "")]
+    [Register("javax/microedition/khronos/opengles/GL10", "", "Javax.Microedition.Khronos.Opengles.IGL10Invoker")]
     public interface IGL10 : IJavaObject
     {
+    }
+
+    internal sealed class IGL10Invoker : Java.Lang.Object, IGL10
+    {
+        public IGL10Invoker(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
     }
 }
 
 namespace Org.XmlPull.V1
 {
-    [Register("org/xmlpull/v1/XmlSerializer", "", "")]
+    [Register("org/xmlpull/v1/XmlSerializer", "", "Org.XmlPull.V1.IXmlSerializerInvoker")]
     public interface IXmlSerializer : IJavaObject
     {
+    }
+
+    internal sealed class IXmlSerializerInvoker : Java.Lang.Object, IXmlSerializer
+    {
+        public IXmlSerializerInvoker(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
     }
 }

@@ -58,6 +58,7 @@ namespace Android.Runtime
         private static readonly Dictionary<(IntPtr, string), object> fields = new Dictionary<(IntPtr, string), object>();
         private static readonly Dictionary<(string, string), object> returns = new Dictionary<(string, string), object>();
         private static readonly List<JavaCall> calls = new List<JavaCall>();
+        private static readonly Dictionary<string, string[]> supertypes = new Dictionary<string, string[]>();
         private static long next = 0x1000;
 
         /// <summary>The calls sent so far, oldest first.</summary>
@@ -66,9 +67,15 @@ namespace Android.Runtime
             get { lock (sync) return calls.ToArray(); }
         }
 
-        public static void ClearCalls()
+        /// <summary>Forgets the calls, the answers set with Returns and the supertypes said with Extends.</summary>
+        public static void Reset()
         {
-            lock (sync) calls.Clear();
+            lock (sync)
+            {
+                calls.Clear();
+                returns.Clear();
+                supertypes.Clear();
+            }
         }
 
         /// <summary>
@@ -78,6 +85,25 @@ namespace Android.Runtime
         public static void Returns(string javaClass, string id, object value)
         {
             lock (sync) returns[(javaClass, id)] = value;
+        }
+
+        /// <summary>Says which classes and interfaces a Java-only class extends or implements, as its class file tells Java.</summary>
+        public static void Extends(string javaClass, params string[] supertypesOfClass)
+        {
+            lock (sync) supertypes[javaClass] = supertypesOfClass;
+        }
+
+        /// <summary>
+        /// True when an object of a Java class is an instance of <paramref name="name"/>: the class itself,
+        /// a class it was said to extend or implement, or a [Register] name up the managed type registered for it.
+        /// </summary>
+        internal static bool IsA(string javaClass, string name)
+        {
+            if (javaClass == null) return false;
+            if (javaClass == name || Java.Interop.JniPeerMembers.RegisteredNames(Java.Interop.JniPeerMembers.RegisteredType(javaClass)).Contains(name)) return true;
+            string[] declared;
+            lock (sync) declared = supertypes.TryGetValue(javaClass, out var found) ? found : new string[0];
+            return declared.Any(supertype => IsA(supertype, name));
         }
 
         /// <summary>What a handle stands for: a string, array, list, peer or Java-only object.</summary>

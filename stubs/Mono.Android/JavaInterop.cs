@@ -202,6 +202,39 @@ namespace Java.Interop
             }
             return null;
         }
+
+        /// <summary>The [Register] names of a type, its base types and its interfaces.</summary>
+        internal static IEnumerable<string> RegisteredNames(Type type)
+        {
+            if (type == null) return Enumerable.Empty<string>();
+            var types = type.GetInterfaces().ToList();
+            for (; type != null; type = type.BaseType) types.Add(type);
+            return types.Select(t => t.GetCustomAttribute<RegisterAttribute>(false)?.Name).Where(name => name != null);
+        }
+
+        private static readonly Dictionary<string, Type> registeredTypes = new Dictionary<string, Type>();
+        private static int scannedAssemblies;
+
+        /// <summary>The managed type the loaded bindings register for a Java class (a class before an interface), or null.</summary>
+        internal static Type RegisteredType(string javaClass)
+        {
+            var assemblies = AppDomain.CurrentDomain.GetAssemblies();
+            lock (registeredTypes)
+            {
+                if (scannedAssemblies != assemblies.Length)
+                {
+                    scannedAssemblies = assemblies.Length;
+                    registeredTypes.Clear();
+                    var types = assemblies.Where(a => a == typeof(JniPeerMembers).Assembly || a.GetReferencedAssemblies().Any(r => r.Name == "Mono.Android")).SelectMany(a => a.GetTypes());
+                    foreach (var type in types.OrderBy(t => t.IsInterface))
+                    {
+                        string name = type.GetCustomAttribute<RegisterAttribute>(false)?.Name;
+                        if (name != null) registeredTypes.TryAdd(name, type);
+                    }
+                }
+                return javaClass != null && registeredTypes.TryGetValue(javaClass, out var found) ? found : null;
+            }
+        }
     }
 
     public static class TypeManager

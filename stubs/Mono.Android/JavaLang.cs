@@ -13,8 +13,10 @@ namespace Java.Lang
         private static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/Object", typeof(Object));
         private IntPtr handle;
 
+        /// <summary>An object the app makes gets a Java object of the nearest registered class up its type chain, bound to it.</summary>
         public Object()
         {
+            SetHandle(JNIEnv.StartCreateInstance(Java.Interop.JniPeerMembers.RegisteredClass(GetType()), "()V"), JniHandleOwnership.TransferLocalRef);
         }
 
         public Object(IntPtr handle, JniHandleOwnership transfer)
@@ -55,23 +57,25 @@ namespace Java.Lang
 
         /// <summary>
         /// Null for handle 0, the registered peer for a known handle, else a new peer made through the
-        /// type's (IntPtr, JniHandleOwnership) constructor: for an interface, the invoker its [Register]
-        /// names; for an abstract class, its Invoker class.
+        /// (IntPtr, JniHandleOwnership) constructor of the type registered for the object's Java class
+        /// when it is a T, else of T: for an interface, the invoker its [Register] names; for an
+        /// abstract class, its Invoker class.
         /// </summary>
         internal static object GetObject(IntPtr handle, Type type)
         {
             if (handle == IntPtr.Zero) return null;
             var peer = JavaHost.PeerOf(handle);
             if (peer != null && type.IsInstanceOfType(peer)) return peer;
-            Type target = type;
-            if (type.IsInterface)
+            Type target = Java.Interop.JniPeerMembers.RegisteredType(JavaHost.ClassOf(handle));
+            if (target == null || !type.IsAssignableFrom(target)) target = type;
+            if (target.IsInterface)
             {
-                string invoker = type.GetCustomAttribute<RegisterAttribute>()?.Connector?.Split(',')[0].Replace('/', '+');
-                target = string.IsNullOrEmpty(invoker) ? null : type.Assembly.GetType(invoker);
+                string invoker = target.GetCustomAttribute<RegisterAttribute>()?.Connector?.Split(',')[0].Replace('/', '+');
+                target = string.IsNullOrEmpty(invoker) ? null : target.Assembly.GetType(invoker);
             }
-            else if (type.IsAbstract)
+            else if (target.IsAbstract)
             {
-                target = type.Assembly.GetType(type.FullName + "Invoker");
+                target = target.Assembly.GetType(target.FullName + "Invoker");
             }
             var constructor = target?.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), typeof(JniHandleOwnership) }, null);
             if (constructor == null) throw new InvalidCastException("No peer type can wrap a Java object as " + type);
@@ -136,9 +140,17 @@ namespace Java.Lang
         public Class(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
     }
 
-    [Register("java/lang/Runnable", "", "")]
+    [Register("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
     public interface IRunnable : IJavaObject
     {
         void Run();
+    }
+
+    /// <summary>A Runnable that Java hands over: Run calls Java's run.</summary>
+    internal sealed class IRunnableInvoker : Object, IRunnable
+    {
+        public IRunnableInvoker(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+
+        public void Run() => JNIEnv.CallVoidMethod(Handle, JNIEnv.GetMethodID(JNIEnv.GetObjectClass(Handle), "run", "()V"));
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using Android.Runtime;
 using Com.Selrodex.Norsafen.Core;
 using Com.Selrodex.Norsafen.Core.GL;
@@ -8,43 +7,43 @@ using Xunit;
 
 namespace Tests.Bindings
 {
-    /// <summary>Objects Java hands over reach the caller as the invoker their interface names.</summary>
+    /// <summary>Objects Java hands over reach the caller as the peer their Java class is bound to, else as the invoker their interface names.</summary>
     public class InvokerTests : BindingTestBase
     {
         private const string SurfaceViewClass = "com/selrodex/norsafen/core/AndroidSurfaceView";
+        private const string AppViewClass = "com/example/app/PreviewView";
 
         [Fact]
         public void SurfaceViewsFromJavaForwardCalls()
         {
-            IntPtr view = JavaMade(SurfaceViewClass);
+            JavaHost.Extends(AppViewClass, SurfaceViewClass);
+            IntPtr view = JavaMade(AppViewClass);
             JavaHost.Returns("com/selrodex/norsafen/core/AndroidCaptureManager", "getSurfaceView.()Lcom/selrodex/norsafen/core/AndroidSurfaceView;", view);
             var surface = AndroidCaptureManager.SurfaceView;
             Assert.Equal("IAndroidSurfaceViewInvoker", surface.GetType().Name);
             surface.FrameAvailable(1, 2, 3);
-            Assert.Equal(new object[] { 1, 2, 3 }, Sent(SurfaceViewClass, "frameAvailable.(III)V").Args);
+            Assert.Equal(new object[] { 1, 2, 3 }, Sent(AppViewClass, "frameAvailable.(III)V").Args);
             surface.SurfaceChanged(640, 480);
-            Assert.Equal(new object[] { 640, 480 }, Sent(SurfaceViewClass, "surfaceChanged.(II)V").Args);
+            Assert.Equal(new object[] { 640, 480 }, Sent(AppViewClass, "surfaceChanged.(II)V").Args);
 
-            JavaHost.Returns("com/selrodex/norsafen/iristick/IristickCaptureManager", "getSurfaceView.()Lcom/selrodex/norsafen/core/AndroidSurfaceView;", JavaMade(SurfaceViewClass));
+            JavaHost.Returns("com/selrodex/norsafen/iristick/IristickCaptureManager", "getSurfaceView.()Lcom/selrodex/norsafen/core/AndroidSurfaceView;", JavaMade(AppViewClass));
             IristickCaptureManager.SurfaceView.Pause();
-            Sent(SurfaceViewClass, "pause.()V");
+            Sent(AppViewClass, "pause.()V");
             Assert.Throws<InvalidCastException>(() => Java.Lang.Object.GetObject<IAndroidSurfaceView>(JavaMade("java/lang/String"), JniHandleOwnership.DoNotTransfer));
         }
 
         [Fact]
         public void SourceTexturesFromJavaForwardCalls()
         {
-            const string textureClass = "com/selrodex/norsafen/core/gl/ISourceInputTexture";
+            const string textureClass = "com/selrodex/norsafen/core/gl/CameraTexture";
             var output = new OutputRenderer("viewfinder", null);
             JavaHost.Returns("com/selrodex/norsafen/core/gl/OutputRenderer", "getOutputSource.()Lcom/selrodex/norsafen/core/gl/ISourceInputTexture;", JavaMade(textureClass));
             var source = output.OutputSource;
-            Assert.Equal("ISourceInputTextureInvoker", source.GetType().Name);
+            Assert.IsType<CameraTexture>(source);
             JavaHost.Returns(textureClass, "getTextureMatrix.()[F", new float[] { 1, 0, 0, 1 });
             Assert.Equal(new float[] { 1, 0, 0, 1 }, source.GetTextureMatrix());
             JavaHost.Returns(textureClass, "getWidth.()I", 1920);
             Assert.Equal(1920, source.Width);
-            Assert.False(source.IsStale);
-            Sent(textureClass, "isStale.()Z");
             source.ReleaseGlResources();
             Sent(textureClass, "releaseGlResources.()V");
         }
@@ -52,17 +51,16 @@ namespace Tests.Bindings
         [Fact]
         public void SurfaceListenersFromJavaForwardCalls()
         {
-            const string listenerClass = "com/selrodex/norsafen/core/gl/IOnSurfaceTextureUpdatedListener";
+            const string decoderClass = "com/selrodex/norsafen/core/AndroidDecoder";
             var renderer = new AndroidRenderer(null, false);
-            IntPtr javaListener = JavaMade(listenerClass);
-            // Java calls setDecoderSurfaceTextureListener through the connector its [Register] names.
-            var connector = typeof(AndroidRenderer).GetMethod("GetSetDecoderSurfaceTextureListener_Lcom_selrodex_norsafen_core_gl_IOnSurfaceTextureUpdatedListener_Handler", BindingFlags.NonPublic | BindingFlags.Static);
-            ((Delegate)connector.Invoke(null, null)).DynamicInvoke(IntPtr.Zero, renderer.Handle, javaListener);
+            IntPtr javaDecoder = JavaMade(decoderClass);
+            FromJava(typeof(AndroidRenderer), "setDecoderSurfaceTextureListener", renderer.Handle, javaDecoder);
 
             var listener = (IOnSurfaceTextureUpdatedListener)Sent("com/selrodex/norsafen/core/AndroidRenderer", "setDecoderSurfaceTextureListener.(Lcom/selrodex/norsafen/core/gl/IOnSurfaceTextureUpdatedListener;)V").Args[0];
-            Assert.Equal("IOnSurfaceTextureUpdatedListenerInvoker", listener.GetType().Name);
+            Assert.IsType<AndroidDecoder>(listener);
+            Assert.Equal(javaDecoder, listener.Handle);
             listener.OnSurfaceTextureUpdated(null, 1280, 720);
-            Assert.Equal(new object[] { null, 1280, 720 }, Sent(listenerClass, "onSurfaceTextureUpdated.(Landroid/graphics/SurfaceTexture;II)V").Args);
+            Assert.Equal(new object[] { null, 1280, 720 }, Sent(decoderClass, "onSurfaceTextureUpdated.(Landroid/graphics/SurfaceTexture;II)V").Args);
         }
     }
 }

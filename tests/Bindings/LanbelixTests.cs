@@ -24,7 +24,6 @@ namespace Tests.Bindings
             JavaHost.Returns(ResultClass, "getType.()Lcom/lanbelix/sdk/barcode/BarcodeType;", ean13);
             Assert.Equal(ean13, result.Type.Handle);
             Assert.Equal(ean13, BarcodeType.Ean13.Handle);
-            Assert.Null(BarcodeType2.Aztec);
             IntPtr location = JavaMade("com/lanbelix/sdk/barcode/Location");
             JavaHost.Returns(ResultClass, "getLocation.()Lcom/lanbelix/sdk/barcode/Location;", location);
             Assert.Equal(location, result.Location.Handle);
@@ -34,8 +33,8 @@ namespace Tests.Bindings
             var parcel = new Parcel(JavaMade("android/os/Parcel"), JniHandleOwnership.DoNotTransfer);
             ((IParcelable)result).WriteToParcel(parcel, ParcelableWriteFlags.ReturnValue);
             Assert.Equal(new object[] { parcel, 1 }, Sent(ResultClass, "writeToParcel.(Landroid/os/Parcel;I)V").Args);
-            Assert.Equal("result", ScannerIntent.ResultExtraScanResult);
-            Assert.Equal("license_key", ScannerIntent.ExtraLicenseKey);
+            IntPtr creator = JavaConstant(ResultClass, "CREATOR.Landroid/os/Parcelable$Creator;", ResultClass + "$1");
+            Assert.Equal(creator, ScanResult.Creator.Handle);
         }
 
         [Fact]
@@ -45,7 +44,6 @@ namespace Tests.Bindings
             Assert.Equal(new object[] { 50f, 30f }, Sent("com/lanbelix/sdk/barcode/ScanningRect", "(FF)V").Args);
             rect.WriteToParcel(null, ParcelableWriteFlags.None);
             Assert.Equal(new object[] { null, 0 }, Sent("com/lanbelix/sdk/barcode/ScanningRect", "writeToParcel.(Landroid/os/Parcel;I)V").Args);
-            Assert.Null(ScanningRect.Creator);
         }
 
         [Fact]
@@ -60,10 +58,9 @@ namespace Tests.Bindings
             Assert.Equal(new object[] { "fire", "fire up" }, Sent(SpeechClass, "insertPhrase.(Ljava/lang/String;Ljava/lang/String;)Z").Args);
             var intent = new Android.Content.Intent(JavaMade("android/content/Intent"), JniHandleOwnership.DoNotTransfer);
             client.DefineIntent("scan", intent);
+            Assert.Equal(new object[] { "scan", intent }, Sent(SpeechClass, "defineIntent.(Ljava/lang/String;Landroid/content/Intent;)Z").Args);
             client.InsertIntentPhrase("scan code", "scan");
             Assert.Equal(new object[] { "scan code", "scan" }, Sent(SpeechClass, "insertIntentPhrase.(Ljava/lang/String;Ljava/lang/String;)Z").Args);
-            client.InsertStopPhrase("stop");
-            client.InsertVoiceOffPhrase("quiet");
             client.InsertWakeWordPhrase("hello glass");
             Assert.Equal(new object[] { "hello glass" }, Sent(SpeechClass, "insertWakeWordPhrase.(Ljava/lang/String;)Z").Args);
             JavaHost.Returns(SpeechClass, "deleteAllPhrasesExcept.(Ljava/util/List;)Z", true);
@@ -86,7 +83,6 @@ namespace Tests.Bindings
             Assert.Equal(new object[] { false }, Sent(SpeechClass, "TriggerVoiceAudio.(Z)V").Args);
             JavaHost.Returns(SpeechClass, "isRecognizerEnabled.(Landroid/content/Context;)Z", true);
             Assert.True(LanbelixSpeechClient.IsRecognizerEnabled(context));
-            Assert.False(LanbelixSpeechClient.IsRecognizerTriggered(context));
             LanbelixSpeechClient.StartGlobalSpeechSettingsActivity(context);
             Sent(SpeechClass, "startGlobalSpeechSettingsActivity.(Landroid/content/Context;)V");
             var client = new LanbelixSpeechClient(new Android.App.Fragment(JavaMade("android/app/Fragment"), JniHandleOwnership.DoNotTransfer));

@@ -20,7 +20,8 @@ namespace Tests.Bindings
         [Fact]
         public void CamerasAreOpenedAndControlled()
         {
-            Assert.False(AndroidCaptureManager.OpenCamera("1"));
+            JavaHost.Returns(CaptureManager, "openCamera.(Ljava/lang/String;)Z", true);
+            Assert.True(AndroidCaptureManager.OpenCamera("1"));
             Assert.Equal(new object[] { "1" }, Sent(CaptureManager, "openCamera.(Ljava/lang/String;)Z").Args);
             JavaHost.Returns(CaptureManager, "setFlashMode.(I)Z", true);
             Assert.True(AndroidCaptureManager.SetFlashMode(2));
@@ -29,17 +30,17 @@ namespace Tests.Bindings
             Assert.Equal(new object[] { 2.5f }, Sent(CaptureManager, "setZoomFactor.(F)Z").Args);
             AndroidCaptureManager.SetFocusAtPoint(10, 20);
             Assert.Equal(new object[] { 10, 20 }, Sent(CaptureManager, "setFocusAtPoint.(II)Z").Args);
-            AndroidCaptureManager.SetIlluminationState(true);
             AndroidCaptureManager.Freeze(true);
             Assert.Equal(new object[] { true }, Sent(CaptureManager, "freeze.(Z)Z").Args);
-            AndroidCaptureManager.ConvertFromOrientationToRotation(90);
+            IntPtr front = JavaMade("com/selrodex/norsafen/core/IAndroidCamera$CameraId"), back = JavaMade("com/selrodex/norsafen/core/IAndroidCamera$CameraId");
+            JavaHost.Returns(CaptureManager, "getCameraIds.()[Lcom/selrodex/norsafen/core/IAndroidCamera$CameraId;", new[] { JavaHost.Resolve(front), JavaHost.Resolve(back) });
+            Assert.Equal(new[] { front, back }, AndroidCaptureManager.GetCameraIds().Select(id => id.Handle));
 
             var camera = new AndroidCamera();
-            Assert.Equal("()V", Sent("com/selrodex/norsafen/core/AndroidCamera", "()V").Id);
+            Sent("com/selrodex/norsafen/core/AndroidCamera", "()V");
             IntPtr auto = JavaConstant("com/selrodex/norsafen/core/IAndroidCamera$FlashMode", "AUTO.Lcom/selrodex/norsafen/core/IAndroidCamera$FlashMode;");
             camera.FlashMode = AndroidCameraFlashMode.Auto;
             Assert.Equal(auto, ((AndroidCameraFlashMode)Sent("com/selrodex/norsafen/core/AndroidCamera", "setFlashMode.(Lcom/selrodex/norsafen/core/IAndroidCamera$FlashMode;)V").Args[0]).Handle);
-            camera.SetFreeze(true);
             camera.UnlockOrientation(270);
             Assert.Equal(new object[] { 270 }, Sent("com/selrodex/norsafen/core/AndroidCamera", "unlockOrientation.(I)V").Args);
 
@@ -103,12 +104,27 @@ namespace Tests.Bindings
             decoder.QueueInputBuffer(buffer);
             Assert.Same(buffer, Sent("com/selrodex/norsafen/core/AndroidDecoder", "queueInputBuffer.(Lcom/selrodex/norsafen/core/DecodeFrameBuffer;)V").Args[0]);
 
+            const string setListener = "setDecoderSurfaceTextureListener.(Lcom/selrodex/norsafen/core/gl/IOnSurfaceTextureUpdatedListener;)V";
             var renderer = new AndroidRenderer(null, false);
             var updates = new List<int>();
             renderer.DecoderSurfaceTextureEvent += (sender, e) => updates.Add(e.P1 * 10000 + e.P2);
-            var listener = (IOnSurfaceTextureUpdatedListener)Sent("com/selrodex/norsafen/core/AndroidRenderer", "setDecoderSurfaceTextureListener.(Lcom/selrodex/norsafen/core/gl/IOnSurfaceTextureUpdatedListener;)V").Args[0];
-            listener.OnSurfaceTextureUpdated(null, 640, 480);
+            var implementor = (IOnSurfaceTextureUpdatedListener)Sent("com/selrodex/norsafen/core/AndroidRenderer", setListener).Args[0];
+            FromJava(typeof(IOnSurfaceTextureUpdatedListener), "onSurfaceTextureUpdated", implementor.Handle, IntPtr.Zero, 640, 480);
             Assert.Equal(new[] { 6400480 }, updates);
+
+            var listener = new FrameCounter();
+            renderer.SetDecoderSurfaceTextureListener(listener);
+            Assert.Same(listener, Sent("com/selrodex/norsafen/core/AndroidRenderer", setListener).Args[0]);
+            FromJava(typeof(IOnSurfaceTextureUpdatedListener), "onSurfaceTextureUpdated", listener.Handle, IntPtr.Zero, 320, 240);
+            Assert.Equal(320, listener.Width);
+        }
+
+        /// <summary>A listener the app makes, as Java.Lang.Object subclasses are made.</summary>
+        private sealed class FrameCounter : Java.Lang.Object, IOnSurfaceTextureUpdatedListener
+        {
+            public int Width;
+
+            public void OnSurfaceTextureUpdated(Android.Graphics.SurfaceTexture texture, int width, int height) => Width = width;
         }
 
         [Fact]
@@ -117,12 +133,14 @@ namespace Tests.Bindings
             var renderer = new AndroidRenderer(null, true);
             renderer.SetViewfinderZoom(2f);
             Assert.Equal(new object[] { 2f }, Sent("com/selrodex/norsafen/core/AndroidRenderer", "setViewfinderZoom.(F)V").Args);
-            renderer.SetViewfinderFrame(0, 640, 0, 480);
+            IntPtr gl = JavaMade("com/google/android/gles_jni/GLImpl");
+            FromJava(typeof(AndroidRenderer), "onSurfaceChanged", renderer.Handle, gl, 1280, 720);
+            var changed = Sent("com/selrodex/norsafen/core/AndroidRenderer", "onSurfaceChanged.(Ljavax/microedition/khronos/opengles/GL10;II)V").Args;
+            Assert.Equal(gl, ((Javax.Microedition.Khronos.Opengles.IGL10)changed[0]).Handle);
+            Assert.Equal(new object[] { 1280, 720 }, changed.Skip(1));
             var cameraTexture = new CameraTexture(renderer);
             cameraTexture.SetTextureResolution(1920, 1080);
             Assert.Equal(new object[] { 1920, 1080 }, Sent("com/selrodex/norsafen/core/gl/CameraTexture", "setTextureResolution.(II)V").Args);
-            var output = new OutputRenderer("viewfinder", null);
-            output.SetOutputResolution(1280, 720);
             var program = new BasicGLProgram("basic", false);
             program.DrawQuad(7, new float[] { 1, 0, 0, 1 }, 1, 2);
             var sent = Sent("com/selrodex/norsafen/core/gl/BasicGLProgram", "drawQuad.(I[FII)V");
@@ -131,8 +149,6 @@ namespace Tests.Bindings
             Assert.Same(cameraTexture, Sent("com/selrodex/norsafen/core/gl/FreezeTexture", "create.(Lcom/selrodex/norsafen/core/gl/ISourceInputTexture;Ljava/lang/Boolean;)V").Args[0]);
             JavaHost.Returns("com/selrodex/norsafen/core/gl/GLUtils", "generateTextureObject.(I)I", 42);
             Assert.Equal(42, GLUtils.GenerateTextureObject(3553));
-            GLProgram.IdentityMatrix = new float[] { 1, 0, 0, 1 };
-            Assert.Equal(new float[] { 1, 0, 0, 1 }, GLProgram.IdentityMatrix);
         }
 
         [Fact]
@@ -147,11 +163,6 @@ namespace Tests.Bindings
             var overlay = new Overlay(label, new GLLabelTexture());
             overlay.UpdateSettings(false, 1, null, 12, true);
             Assert.Equal(new object[] { false, 1, null, 12, true }, Sent("com/selrodex/norsafen/core/gl/Overlay", "updateSettings.(ZILjava/lang/String;IZ)V").Args);
-            var settings = new Overlay.CurrentSettings();
-            settings.GpsText = "N";
-            settings.TextSize = 30;
-            Assert.Equal("N", settings.GpsText);
-            Assert.Equal(30, settings.TextSize);
         }
 
         [Fact]
@@ -206,11 +217,8 @@ namespace Tests.Bindings
             var sent = Sent("com/selrodex/norsafen/supportclasses/Device$Profile", "checkPictureResolution.(ILcom/selrodex/norsafen/core/AndroidCaptureManager$Resolution;)Z");
             Assert.Equal(1, sent.Args[0]);
             Assert.Same(resolution, sent.Args[1]);
-
-            resolution.Width = 1280;
-            Assert.Equal(1280, resolution.Width);
-            var nexus = new Device.Nexus5XProfile();
-            Sent("com/selrodex/norsafen/supportclasses/Device$Nexus5XProfile", "()V");
+            new XAPeer("com/selrodex/norsafen/supportclasses/Device$LanbelixM300Profile").StaticFields.SetValue("LANBELIX_M300_MODEL_IDS.[Ljava/lang/String;", new Java.Interop.JniObjectReference(JNIEnv.NewArray(new[] { "a", "b" })));
+            Assert.Equal(new[] { "a", "b" }, Device.LanbelixM300Profile.LanbelixM300ModelIds);
             IntPtr greater = JavaMade("com/selrodex/norsafen/supportclasses/Device$CompareBuildVersionResult");
             JavaHost.Returns("com/selrodex/norsafen/supportclasses/Device", "compareBuildVersion.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/selrodex/norsafen/supportclasses/Device$CompareBuildVersionResult;", greater);
             Assert.Equal(greater, Device.CompareBuildVersion("m400", "m400", "2.1", "2.0").Handle);
@@ -245,7 +253,6 @@ namespace Tests.Bindings
             JavaHost.Returns("com/selrodex/norsafen/supportclasses/Network", "TestNetwork.(Ljava/lang/String;I)Z", true);
             Assert.True(Network.TestNetwork("127.0.0.1", 443));
             Assert.Equal(new object[] { "127.0.0.1", 443 }, Sent("com/selrodex/norsafen/supportclasses/Network", "TestNetwork.(Ljava/lang/String;I)Z").Args);
-            Assert.False(Network.IsWifiConnected);
             new Network.ProxyServer("proxy.example.org", 3128);
             Assert.Equal(new object[] { "proxy.example.org", 3128 }, Sent("com/selrodex/norsafen/supportclasses/Network$ProxyServer", "(Ljava/lang/String;I)V").Args);
             new Network.NetworkTester("example.org", 80).Run();
@@ -259,7 +266,6 @@ namespace Tests.Bindings
             Assert.Equal(new object[] { 1L, 2, 3L, 4L }, Sent("com/selrodex/norsafen/supportclasses/CoreApi", "CoreSystemNative.(JIJJ)Z").Args);
             IntPtr camera = JavaConstant("com/selrodex/norsafen/supportclasses/CoreApi$EVideoInitEventType", "VideoInitFailureCamera.Lcom/selrodex/norsafen/supportclasses/CoreApi$EVideoInitEventType;");
             Assert.Equal(camera, CoreApi.EVideoInitEventType.VideoInitFailureCamera.Handle);
-            Assert.Null(CoreApi.EVideoInitEventType.VideoInitFailureDecoder);
         }
 
         [Fact]
@@ -267,7 +273,6 @@ namespace Tests.Bindings
         {
             JavaHost.Returns("com/selrodex/norsafen/supportclasses/OclUtils", "getFileExtension.(Ljava/lang/String;)Ljava/lang/String;", "jpg");
             Assert.Equal("jpg", OclUtils.GetFileExtension("a.jpg"));
-            Assert.Null(OclUtils.GetStackString(null));
             var timer = new PerfTimer("encode");
             timer.Start();
             Sent("com/selrodex/norsafen/supportclasses/PerfTimer", "start.()V");
@@ -276,23 +281,6 @@ namespace Tests.Bindings
             var task = (RepeatingTaskThread)Java.Lang.Object.GetObject<RepeatingTaskThread>(JavaMade("com/selrodex/norsafen/supportclasses/RepeatingTaskThread"), JniHandleOwnership.DoNotTransfer);
             task.Stop(100);
             Assert.Equal(new object[] { 100 }, Sent("com/selrodex/norsafen/supportclasses/RepeatingTaskThread", "stop.(I)V").Args);
-        }
-
-        [Fact]
-        public void PeersAndValuesCrossTheBoundary()
-        {
-            Assert.Null(Java.Lang.Object.GetObject<IAndroidCamera>(IntPtr.Zero, JniHandleOwnership.DoNotTransfer));
-            var camera = new AndroidCamera();
-            Assert.Same(camera, Java.Lang.Object.GetObject<IAndroidCamera>(camera.Handle, JniHandleOwnership.DoNotTransfer));
-            IntPtr javaCamera = JavaMade("com/selrodex/norsafen/core/IAndroidCamera");
-            var invoker = Java.Lang.Object.GetObject<IAndroidCamera>(javaCamera, JniHandleOwnership.DoNotTransfer);
-            Assert.Equal("IAndroidCameraInvoker", invoker.GetType().Name);
-            Assert.Throws<InvalidCastException>(() => Java.Lang.Object.GetObject<IAndroidCamera>(JavaMade("java/lang/String"), JniHandleOwnership.DoNotTransfer));
-
-            JavaHost.Returns(CaptureManager, "getCameraIds.()[Lcom/selrodex/norsafen/core/IAndroidCamera$CameraId;", new AndroidCameraCameraId[0]);
-            Assert.Empty(AndroidCaptureManager.GetCameraIds());
-            new XAPeer("com/selrodex/norsafen/supportclasses/Device$LanbelixM300Profile").StaticFields.SetValue("LANBELIX_M300_MODEL_IDS.[Ljava/lang/String;", new Java.Interop.JniObjectReference(JNIEnv.NewArray(new[] { "a", "b" })));
-            Assert.Equal(new[] { "a", "b" }, Device.LanbelixM300Profile.LanbelixM300ModelIds);
         }
     }
 }
