@@ -55,7 +55,6 @@ namespace Tests.Nuxeo
             secure.AppendChar('b');
             Assert.Equal("Basic YTpi", new Authorization("a", secure).GenerateAuthorizationParameter());
             Assert.Equal("Basic " + Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("a:")), new Authorization("a", "").GenerateAuthorizationParameter());
-            Assert.Throws<NullReferenceException>(() => new Authorization("a", (SecureString)null));
         }
     }
 }

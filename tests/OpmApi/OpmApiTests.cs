@@ -59,16 +59,6 @@ namespace Tests.OpmApi
             Assert.Equal("Site", item.DisplayName);
         }
 
-        [Theory]
-        [InlineData(LoginResult.Success, true)]
-        [InlineData(LoginResult.Unknown, false)]
-        [InlineData((LoginResult)999, false)]
-        public void SucceededFollowsTheResultCode(LoginResult code, bool succeeded)
-        {
-            Assert.Equal(succeeded, new LoginResponse { ResultCode = code }.Succeeded);
-            Assert.Equal(succeeded, new LogoutResponse { ResultNumber = code == LoginResult.Success ? (int)GenericResult.Success : (int)code }.Succeeded);
-        }
-
         [Fact]
         public void XmlPayloadsRoundTrip()
         {

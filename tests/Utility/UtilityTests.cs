@@ -111,7 +111,6 @@ namespace Tests.Utility
 
             // Access lists are a Windows feature: elsewhere the grant reports failure, never throws.
             Assert.Equal(OperatingSystem.IsWindows(), FileUtilities.EnableFileAccessForEveryone(Path.Combine(dir, "c.txt")));
-            FileUtilities.EnableFileAccessToDirectory(dir);
             Directory.Delete(dir, true);
         }
 

@@ -350,6 +350,7 @@ namespace Tests.VideoPortal
             WaitFor(() => first.FindOfflineUpload(file).TotalPercentComplete >= 20);
             first.Disconnect();
             string batch = first.FindOfflineUpload(file).BatchId;
+            int reached = first.FindOfflineUpload(file).TotalPercentComplete;
             Assert.NotNull(batch);
             string cache = Path.Combine(dir, "UploadCache.xml");
             Assert.DoesNotContain("<ArrayOfVpUploadJob", File.ReadAllText(cache));
@@ -358,8 +359,15 @@ namespace Tests.VideoPortal
             Assert.Equal(batch, Assert.Single(jobs).BatchId);
 
             var second = Client(upload: true);
+            (string Batch, int Percent) resumed = (null, -1);
+            second.UploadEvent += (sender, e) =>
+            {
+                if (e.EventType == VideoPortalClient.EUploadEventType.ProgressUpdate && resumed.Batch == null) resumed = (e.UploadJob.BatchId, e.UploadJob.TotalPercentComplete);
+            };
             second.Connect();
             WaitFor(() => second.FindOfflineUpload(file)?.IsComplete == true);
+            Assert.Equal(batch, resumed.Batch);
+            Assert.True(resumed.Percent > reached, $"went on at {resumed.Percent}% after {reached}%");
             Assert.Equal(File.ReadAllBytes(file), server.Blob(Root + "Images/Queue/q.jpg"));
         }
 
