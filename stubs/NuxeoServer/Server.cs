@@ -307,10 +307,12 @@ namespace NuxeoServer
             ["contextParameters"] = new JObject { ["permissions"] = Permissions(doc, user) },
         };
 
+        private static string ChildPath(Doc parent, string name) => (parent.Path == "/" ? "" : parent.Path) + "/" + name;
+
         private Doc Create(Doc parent, string name, string type, JObject properties)
         {
-            string path = (parent.Path == "/" ? "" : parent.Path) + "/" + name;
-            for (int n = 1; Find(path) != null; n++) path = (parent.Path == "/" ? "" : parent.Path) + "/" + name + "." + n;
+            string path = ChildPath(parent, name);
+            for (int n = 1; Find(path) != null; n++) path = ChildPath(parent, name + "." + n);
             var doc = new Doc { Path = path, Type = type, Properties = properties };
             documents.Add(doc);
             if (type == "Domain")
@@ -458,7 +460,7 @@ namespace NuxeoServer
                 var imported = new JArray();
                 foreach (var file in files.Values)
                 {
-                    var existing = (bool?)call["params"]?["overwite"] == true ? Find((folder.Path == "/" ? "" : folder.Path) + "/" + file.Name) : null;
+                    var existing = (bool?)call["params"]?["overwite"] == true ? Find(ChildPath(folder, file.Name)) : null;
                     string extension = Path.GetExtension(file.Name).ToLowerInvariant();
                     var doc = existing ?? Create(folder, file.Name, extension == ".jpg" ? "Picture" : extension == ".lmc" ? "Video" : "File", new JObject { ["dc:title"] = file.Name });
                     doc.Content = file.Chunks.Values.SelectMany(c => c).ToArray();

@@ -217,7 +217,7 @@ namespace Tests.Bindings
             var sent = Sent("com/selrodex/norsafen/supportclasses/Device$Profile", "checkPictureResolution.(ILcom/selrodex/norsafen/core/AndroidCaptureManager$Resolution;)Z");
             Assert.Equal(1, sent.Args[0]);
             Assert.Same(resolution, sent.Args[1]);
-            new XAPeer("com/selrodex/norsafen/supportclasses/Device$LanbelixM300Profile").StaticFields.SetValue("LANBELIX_M300_MODEL_IDS.[Ljava/lang/String;", new Java.Interop.JniObjectReference(JNIEnv.NewArray(new[] { "a", "b" })));
+            new XAPeerMembers("com/selrodex/norsafen/supportclasses/Device$LanbelixM300Profile", typeof(object)).StaticFields.SetValue("LANBELIX_M300_MODEL_IDS.[Ljava/lang/String;", new Java.Interop.JniObjectReference(JNIEnv.NewArray(new[] { "a", "b" })));
             Assert.Equal(new[] { "a", "b" }, Device.LanbelixM300Profile.LanbelixM300ModelIds);
             IntPtr greater = JavaMade("com/selrodex/norsafen/supportclasses/Device$CompareBuildVersionResult");
             JavaHost.Returns("com/selrodex/norsafen/supportclasses/Device", "compareBuildVersion.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/selrodex/norsafen/supportclasses/Device$CompareBuildVersionResult;", greater);
@@ -238,13 +238,8 @@ namespace Tests.Bindings
             Sent("com/selrodex/norsafen/supportclasses/OclAudioManager", "requestFocus.()Z");
             audio.SetAudioMode(3);
             Assert.Equal(new object[] { 3 }, Sent("com/selrodex/norsafen/supportclasses/OclAudioManager", "setAudioMode.(I)V").Args);
-            new XAPeer("com/selrodex/norsafen/supportclasses/OclAudioManager$WebRtcConstants").StaticFields.SetValue("AECM_ROUTE_EARPIECE.I", 1);
+            new XAPeerMembers("com/selrodex/norsafen/supportclasses/OclAudioManager$WebRtcConstants", typeof(object)).StaticFields.SetValue("AECM_ROUTE_EARPIECE.I", 1);
             Assert.Equal(1, OclAudioManager.WebRtcConstants.AecmRouteEarpiece);
-        }
-
-        private sealed class XAPeer : XAPeerMembers
-        {
-            public XAPeer(string javaClass) : base(javaClass, typeof(object)) { }
         }
 
         [Fact]
