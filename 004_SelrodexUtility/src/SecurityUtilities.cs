@@ -127,19 +127,16 @@ namespace Selrodex.Utility
         public static bool MasterEncryptStreamAes(Stream streamIn, Stream streamOut, bool useOldKey = false)
         {
             EncryptStreamAes(streamIn, streamOut, useOldKey ? FileEncryptionKey1 : FileEncryptionKey2);
-            useOldKey = true;
             return useOldKey;
         }
         public static bool MasterEncryptFileAes(string fileIn, string fileOut, bool useOldKey = false)
         {
             EncryptFileAes(fileIn, fileOut, useOldKey ? FileEncryptionKey1 : FileEncryptionKey2);
-            useOldKey = true;
             return useOldKey;
         }
         public static bool MasterEncryptStreamToFileAes(Stream streamIn, string fileOut, bool useOldKey = false)
         {
             EncryptStreamToFileAes(streamIn, fileOut, useOldKey ? FileEncryptionKey1 : FileEncryptionKey2);
-            useOldKey = true;
             return useOldKey;
         }
 

@@ -160,12 +160,12 @@ namespace Tests.Utility
             string dir = Directory.CreateTempSubdirectory().FullName;
             string clear = Path.Combine(dir, "clear.xml"), sealedFile = Path.Combine(dir, "sealed.xml");
             File.WriteAllText(clear, "<root><v>1</v></root>");
-            SecurityUtilities.MasterEncryptFileAes(clear, sealedFile);
+            bool oldKey = SecurityUtilities.MasterEncryptFileAes(clear, sealedFile);
             Assert.NotEqual(File.ReadAllBytes(clear), File.ReadAllBytes(sealedFile));
             var output = new MemoryStream();
             using (var input = File.OpenRead(sealedFile))
             {
-                SecurityUtilities.MasterDecryptStreamAes(input, output, false);
+                SecurityUtilities.MasterDecryptStreamAes(input, output, oldKey);
             }
             Assert.Equal("<root><v>1</v></root>", Encoding.UTF8.GetString(output.ToArray()));
 
