@@ -949,8 +949,8 @@ namespace Selrodex.OpmApi.AccessControl
             }
             catch { }
             // This always runs, even when validation failed. In that case it reloads the existing
-            // persistent file, so the return value reflects that file rather than the merged one.
-            return this.Load();
+            // persistent file and reports failure, since the merged one was not applied.
+            return this.Load() && success;
         }
         //***********************************************************************
         //***********************************************************************
