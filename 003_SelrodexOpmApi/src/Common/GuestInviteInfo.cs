@@ -23,11 +23,11 @@ namespace Selrodex.OpmApi.Common
         private string userMode;
 
         /// <summary>
-        /// Defaults: email method, English, 24-hour expiry. The time passed is local DateTime.Now
-        /// despite the Utc property name.
+        /// Defaults: email method, English, 24-hour expiry. The time passed is DateTime.UtcNow,
+        /// matching the Utc property name.
         /// </summary>
         public GuestInviteInfo()
-            : this("", "", "email", "", "", "en", "en", 24, false, "", (string)null, DateTime.Now, "", "")
+            : this("", "", "email", "", "", "en", "en", 24, false, "", (string)null, DateTime.UtcNow, "", "")
         { }
 
         private int id = -1;
@@ -288,11 +288,15 @@ namespace Selrodex.OpmApi.Common
         }
 
         /// <summary>
-        /// Only the free-text message is cleared; names, email and phone number are kept.
+        /// The free-text message, names, email and phone number are cleared.
         /// </summary>
         public void AnonymizePersonalData()
         {
             this.message = "";
+            this.firstName = "";
+            this.lastName = "";
+            this.emailAddress = "";
+            this.phoneNumber = "";
         }
     }
 }
