@@ -75,8 +75,8 @@ namespace Selrodex.OpmApi.Common
             ExpiryTimeSelectable = settings[EConfigAccessItem.GuestInviteChooseExpiryTime] == "yes";
             // Empty falls back to 24 hours.
             DefaultExpiryHours = string.IsNullOrEmpty(settings[EConfigAccessItem.GuestInviteExpiry]) ? 24 : int.Parse(settings[EConfigAccessItem.GuestInviteExpiry]);
-            RecordImageAndVideoEnabled = settings[EConfigAccessItem.GuestInviteDisableRecording] == "yes";
-            GlobalContactsAccessEnabled = settings[EConfigAccessItem.GuestInviteDisableGlobalDirectoryAccess] == "yes";
+            RecordImageAndVideoEnabled = settings[EConfigAccessItem.GuestInviteDisableRecording] != "yes";
+            GlobalContactsAccessEnabled = settings[EConfigAccessItem.GuestInviteDisableGlobalDirectoryAccess] != "yes";
             GuestUsersDefaultDeleteWithContact = settings[EConfigAccessItem.GuestInviteDeactivateGuestUserAccount] == "yes";
             DefaultCallInviterAutomatically = settings[EConfigAccessItem.GuestInviteCallHostImmediately] == "yes";
             // Empty means enabled; otherwise only the value 1 enables it.
