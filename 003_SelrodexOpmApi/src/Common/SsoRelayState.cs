@@ -85,8 +85,8 @@ namespace Selrodex.OpmApi.Common
                     relayState.MetadataToken = fields.Length > 3 ? fields[3] : EmptyMetadataToken;
                     // A missing URL field falls back to "Default.aspx", while the constructor
                     // default is an empty string.
-                    relayState.OriginalUrl = fields.Length > 4 ? fields[4] : "Default.aspx";
-                    relayState.MeetingId = fields.Length > 5 ? fields[5] : "";
+                    relayState.OriginalUrl = fields.Length > 6 ? string.Join(RELAY_STATE_FIELD_SEPARATOR.ToString(), fields, 4, fields.Length - 5) : fields.Length > 4 ? fields[4] : "Default.aspx";
+                    relayState.MeetingId = fields.Length > 5 ? fields[fields.Length - 1] : "";
                 }
             }
 
