@@ -84,7 +84,7 @@ namespace Selrodex.OpmApi.Common
             nvc[GetQueryKey(SsoLoginParameterKey.LoginToken, longParameterKeys)] = LoginToken;
             nvc[GetQueryKey(SsoLoginParameterKey.SsoLoginStatus, longParameterKeys)] = SsoLoginStatus;
             nvc[GetQueryKey(SsoLoginParameterKey.SsoExtendedLoginStatus, longParameterKeys)] = SsoExtendedLoginStatus;
-            nvc[GetQueryKey(SsoLoginParameterKey.SsoRelayState, longParameterKeys)] = RelayState?.ToString().ToLower();
+            nvc[GetQueryKey(SsoLoginParameterKey.SsoRelayState, longParameterKeys)] = RelayState?.ToString();
             
             return nvc;
         }
