@@ -386,7 +386,7 @@ namespace Selrodex.OpmApi.Common
                 return false;
             }
 
-            // Both instances are compared field by field. Metadata, smsStatus and
+            // Both instances are compared field by field. Metadata and
             // domainExpiryDuration are not part of the comparison. A null string field throws.
             if(userInfo == this)
             {
@@ -403,6 +403,7 @@ namespace Selrodex.OpmApi.Common
                 isGuest.Equals(userInfo.isGuest) &&
                 isMeetingGuest.Equals(userInfo.isMeetingGuest) &&
                 guestInviteStatus.Equals(userInfo.guestInviteStatus) &&                
+                smsStatus.Equals(userInfo.smsStatus) &&
                 accountExpiryDuration.Equals(userInfo.accountExpiryDuration) &&
                 lastModifiedTimeUtc.Equals(userInfo.lastModifiedTimeUtc) &&
                 userAccountType.Equals(userInfo.userAccountType);
@@ -416,8 +417,8 @@ namespace Selrodex.OpmApi.Common
         {
             int hash = 17;
 
-            // Hashes smsStatus, which Equals does not compare, so two instances that are equal can
-            // still hash differently.
+            // Hashes the same fields that Equals compares, so two instances that are equal
+            // hash the same.
             hash = hash * 23 + uniqueId.GetHashCode();
             hash = hash * 23 + userName.GetHashCode();
             hash = hash * 23 + firstName.GetHashCode();
