@@ -25,8 +25,8 @@ namespace Selrodex.Utility
         /// <returns></returns>
         private static bool EnableFileAccessForEveryoneInternal(string fileName, FileSystemRights fileSystemRights)
         {
-            // The rule is added to a new, empty security object rather than the path's current
-            // one, and that object is what gets written. Any failure, including a path that does
+            // The rule is added to the path's current access list, which is then written back
+            // with its existing entries kept. Any failure, including a path that does
             // not exist, returns false.
             try
             {
@@ -35,7 +35,7 @@ namespace Selrodex.Utility
 
                 if (File.GetAttributes(fileName).HasFlag(FileAttributes.Directory))
                 {
-                    DirectorySecurity directorySecurity = new DirectorySecurity();
+                    DirectorySecurity directorySecurity = new DirectoryInfo(fileName).GetAccessControl(AccessControlSections.Access);
 
                     // ObjectInherit and ContainerInherit let files and subdirectories created
                     // later inherit the rule. PropagationFlags.None applies the rule to the
@@ -51,7 +51,7 @@ namespace Selrodex.Utility
                 }
                 else
                 {
-                    FileSecurity fileSecurity = new FileSecurity();
+                    FileSecurity fileSecurity = new FileInfo(fileName).GetAccessControl(AccessControlSections.Access);
 
                     // Files take no inheritance flags.
                     FileSystemAccessRule fileSystemAccessRule = new FileSystemAccessRule(
