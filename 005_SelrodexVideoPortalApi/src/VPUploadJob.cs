@@ -147,7 +147,7 @@ namespace Selrodex.VideoPortalApi
             {
                 string v = "";
                 if (IsCallFolderUpload)
-                    v = callParameters.Find((kvp) => kvp.Key == VideoPortalClient.UploadConstants.NORSAFEN_CALL_START_TIME_KEY).Value;
+                    v = callParameters?.Find((kvp) => kvp.Key == VideoPortalClient.UploadConstants.NORSAFEN_CALL_START_TIME_KEY).Value ?? "";
                 return v;
             }
         }
@@ -166,7 +166,7 @@ namespace Selrodex.VideoPortalApi
                 {
                     // The first inner list is treated as the first participant. An empty
                     // participant list yields "".
-                    if (callParticipants.Count > 0)
+                    if (callParticipants != null && callParticipants.Count > 0)
                         v = callParticipants[0].Find((kvp) => kvp.Key == VideoPortalClient.UploadConstants.NORSAFEN_CALL_PARTICIPANT_NAME_KEY).Value;
                 }
                 return v;
