@@ -28,9 +28,9 @@ namespace NuxeoClientTest.Models.Nuxeo
                 {
                     if (altitudeMatch.Groups?[0].Success ?? false)
                     {
-                        // float.TryParse follows the current culture, so the decimal separator
-                        // depends on the locale.
-                        if (!float.TryParse(altitudeMatch.Groups[1].Value, out var value))
+                        // The matched number always uses a dot as decimal separator, so it is
+                        // parsed with the invariant culture.
+                        if (!float.TryParse(altitudeMatch.Groups[1].Value, NumberStyles.Float, CultureInfo.InvariantCulture, out var value))
                         {
                             return null;
                         }
@@ -47,13 +47,13 @@ namespace NuxeoClientTest.Models.Nuxeo
         [JsonProperty("ls-meta:latitude-temp")]
         public string LatitudeString { get; set; }
         /// <summary>
-        /// Null when the text is missing or not a number. Parsing follows the current culture.
+        /// Null when the text is missing or not a number. A dot is the decimal separator whatever the culture.
         /// </summary>
         public float? Latitude
         {
             get
             {
-                if (!float.TryParse(this.LatitudeString, out var value))
+                if (!float.TryParse(this.LatitudeString, NumberStyles.Float, CultureInfo.InvariantCulture, out var value))
                 {
                     return null;
                 }
@@ -64,13 +64,13 @@ namespace NuxeoClientTest.Models.Nuxeo
         [JsonProperty("ls-meta:longitude-temp")]
         public string LongitudeString { get; set; }
         /// <summary>
-        /// Same rules as Latitude: null on missing or non-numeric text, culture-dependent parsing.
+        /// Same rules as Latitude: null on missing or non-numeric text, a dot as decimal separator.
         /// </summary>
         public float? Longitude
         {
             get
             {
-                if (!float.TryParse(this.LongitudeString, out var value))
+                if (!float.TryParse(this.LongitudeString, NumberStyles.Float, CultureInfo.InvariantCulture, out var value))
                 {
                     return null;
                 }
