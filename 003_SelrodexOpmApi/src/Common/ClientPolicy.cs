@@ -241,9 +241,8 @@ namespace Selrodex.OpmApi.Common
                 string guestUsersMaxSmsMessageLengthString = XmlUtility.ReadElement(configurationNode.SelectSingleNode(GUESTINVITESETTINGS), "sms_max_message_length", "");
                 string guestUsersMustChangeInitialPasswordString = XmlUtility.ReadElement(configurationNode.SelectSingleNode(GUESTINVITESETTINGS), "change_temporary_password", "");
                 string guestUsersSendConfirmationEmailString = XmlUtility.ReadElement(configurationNode.SelectSingleNode(GUESTINVITESETTINGS), "invitation_send_confirmation", "");
-                // The disable_recording text is stored unchanged, so "yes" sets
-                // RecordImageAndVideoEnabled to true despite the element name; the same holds for
-                // disable_global_directory_access.
+                // disable_recording and disable_global_directory_access hold "yes" to disable, so
+                // their flags are true for any other text.
                 string recordImageAndVideoEnabledString = XmlUtility.ReadElement(configurationNode.SelectSingleNode(GUESTINVITESETTINGS), "disable_recording", "");
                 string globalContactsAccessEnabledString = XmlUtility.ReadElement(configurationNode.SelectSingleNode(GUESTINVITESETTINGS), "disable_global_directory_access", "");
                 string defaultExpiryHoursString = XmlUtility.ReadElement(configurationNode.SelectSingleNode(GUESTINVITESETTINGS), "expiry", "");
@@ -268,8 +267,8 @@ namespace Selrodex.OpmApi.Common
                     GuestUsersSendConfirmationEmail = (guestUsersSendConfirmationEmailString == "yes" ? 1 : 0) != 0,
                     ExpiryTimeSelectable = (expiryTimeSelectableString == "yes" ? 1 : 0) != 0,
                     DefaultExpiryHours = string.IsNullOrEmpty(defaultExpiryHoursString) ? 24 : int.Parse(defaultExpiryHoursString),
-                    RecordImageAndVideoEnabled = (recordImageAndVideoEnabledString == "yes" ? 1 : 0) != 0,
-                    GlobalContactsAccessEnabled = (globalContactsAccessEnabledString == "yes" ? 1 : 0) != 0,
+                    RecordImageAndVideoEnabled = recordImageAndVideoEnabledString != "yes",
+                    GlobalContactsAccessEnabled = globalContactsAccessEnabledString != "yes",
                     GuestUsersDefaultDeleteWithContact = (defaultDeleteWithContactString == "yes" ? 1 : 0) != 0,
                     DefaultCallInviterAutomatically = (defaultInviteExpertAutomaticallypString == "yes" ? 1 : 0) != 0,
                     UseInviterEmailAddressEnabled = ((string.IsNullOrEmpty(useInviterEmailAddressEnabledString) ? 1 : int.Parse(useInviterEmailAddressEnabledString) == 1 ? 1 : 0) != 0),
