@@ -40,8 +40,8 @@ namespace Selrodex.OpmApi.Common
 
         /// <summary>
         /// Action and Method go into the query unencoded, while the other three values are
-        /// URL-encoded. The relay state is written under the SessionToken key and lowercased, so a
-        /// null RelayState gives an empty value.
+        /// URL-encoded. The relay state is written under the SessionToken key, and a null RelayState
+        /// gives an empty value.
         /// </summary>
         public string CreateQuery()
         {
@@ -52,7 +52,7 @@ namespace Selrodex.OpmApi.Common
                     $"{SSOKey.Method}={Method}",
                     $"{SSOKey.Domain}={HttpUtility.UrlEncode(Domain)}",
                     $"{SSOKey.ConfigurationFriendlyName}={HttpUtility.UrlEncode(ConfigurationFriendlyName)}",
-                    $"{SSOKey.SessionToken}={HttpUtility.UrlEncode(RelayState?.ToString().ToLower())}"
+                    $"{SSOKey.SessionToken}={HttpUtility.UrlEncode(RelayState?.ToString())}"
                 });
         }
 
