@@ -82,6 +82,8 @@ namespace Tests.OpmApi
             Assert.Equal("Guest", invite.FirstName);
             Assert.True(invite.CallImmediately);
             Assert.Equal(5u, invite.ExpiryInHours);
+            invite.AnonymizePersonalData();
+            Assert.Equal("", invite.FirstName);
             var form = new CustomFormInfo(ICustomFormHelper.ToXml(new CustomFormInfo("Login form", EntityState.Disabled, ECustomFormTrigger.Login, "{}")));
             Assert.Equal("Login form", form.Name);
             Assert.Equal(EntityState.Disabled, form.EntityState);
@@ -138,12 +140,15 @@ namespace Tests.OpmApi
             policy.AddSetting("norsafen_client_policy/configuration/policy/enable_reinvites", "no");
             policy.AddSetting("guest_invite_setting/allow_invite_external_guests", "yes");
             policy.AddSetting("guest_invite_setting/choose_expiry_time", "no");
+            policy.AddSetting("guest_invite_setting/disable_recording", "yes");
             policy.AddSetting("msc/echo[@a=1]/delay", "5");
             var reread = new ClientPolicy(policy.ToXml());
             Assert.Equal(NetworkInterfacePromptOccurrence.Never, reread.NetworkInterfacePrompt);
             Assert.False(reread.EnableReinvites);
             Assert.True(reread.GuestInviteSettings.GuestUsersEnabled);
             Assert.False(reread.GuestInviteSettings.ExpiryTimeSelectable);
+            Assert.False(reread.GuestInviteSettings.RecordImageAndVideoEnabled);
+            Assert.True(reread.GuestInviteSettings.GlobalContactsAccessEnabled);
             Assert.Equal("5", reread.GetSetting("msc/echo[@a='1']/delay"));
             Assert.Contains("<delay>5</delay>", reread.MscXml);
 
@@ -154,9 +159,12 @@ namespace Tests.OpmApi
             }
             accessSettings[EConfigAccessItem.GuestInviteAllowInviteExternalGuests] = "yes";
             accessSettings[EConfigAccessItem.GuestInviteChooseExpiryTime] = "no";
+            accessSettings[EConfigAccessItem.GuestInviteDisableRecording] = "yes";
             var fromAccess = new GuestInviteSettings(accessSettings);
             Assert.True(fromAccess.GuestUsersEnabled);
             Assert.False(fromAccess.ExpiryTimeSelectable);
+            Assert.False(fromAccess.RecordImageAndVideoEnabled);
+            Assert.True(fromAccess.GlobalContactsAccessEnabled);
         }
 
         private const string AccessXml = @"<ConfigurationAccessControl><products>
@@ -189,6 +197,7 @@ namespace Tests.OpmApi
             SecurityUtilities.MasterEncryptStreamAes(new MemoryStream(File.ReadAllBytes(file)), sealedStream);
             Assert.True(control.Merge(new MemoryStream(sealedStream.ToArray())));
             Assert.Equal(EConfigAccessLevel.Locked, control.GetAccessLevel(EConfigAccessItem.StandbyTimeout));
+            Assert.False(control.Merge(new MemoryStream(Encoding.UTF8.GetBytes("not xml at all"))));
             Directory.Delete(dir, true);
         }
 
@@ -253,7 +262,7 @@ namespace Tests.OpmApi
         [Fact]
         public void SingleSignOnParametersAndConfiguration()
         {
-            var relay = new SsoRelayState(SsoRelayState.SSOSource.Client, "ABC", "en", "mtk", "Home.aspx", "m1");
+            var relay = new SsoRelayState(SsoRelayState.SSOSource.Client, "ABC", "en", "mtk", "Home_Page.aspx", "M1");
             var parameters = new SingleSignOnParameters("example.org", "saml", "login", "Corp SSO", relay);
             var back = SingleSignOnParameters.FromQuery(parameters.CreateQuery());
             Assert.Equal("example.org", back.Domain);
@@ -261,6 +270,8 @@ namespace Tests.OpmApi
             Assert.Equal(SsoRelayState.SSOSource.Client, back.RelayState.SsoSource);
             Assert.Equal("abc", back.RelayState.SsoSessionToken);
             Assert.True(back.RelayState.HasMetadataToken);
+            Assert.Equal("Home_Page.aspx", back.RelayState.OriginalUrl);
+            Assert.Equal("M1", back.RelayState.MeetingId);
             Assert.False(SsoRelayState.FromString("client_abc").HasMetadataToken);
             Assert.Null(SsoRelayState.FromString("nosuchsource_abc"));
 

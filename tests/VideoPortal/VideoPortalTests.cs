@@ -286,7 +286,10 @@ namespace Tests.VideoPortal
                 new UploadKeyValuePair<string, string>("duration", "60"),
                 new UploadKeyValuePair<string, string>("terminate_reason", "1"),
             };
+            var addedJobTimes = new List<string>();
+            client.UploadEvent += (sender, e) => { if (e.EventType == VideoPortalClient.EUploadEventType.JobAdded) addedJobTimes.Add(e.UploadJob.CallDateTime + e.UploadJob.CallFirstParticipantName); };
             Assert.True(client.UploadCallFolder(call + Path.DirectorySeparatorChar, parameters, new List<List<UploadKeyValuePair<string, string>>> { participant }, true));
+            Assert.Equal("", Assert.Single(addedJobTimes));
             WaitFor(() => client.FindCallUpload(image)?.IsComplete == true);
             Assert.False(client.UploadCallFolder(call + Path.DirectorySeparatorChar, parameters, new List<List<UploadKeyValuePair<string, string>>> { participant }, true));
 
