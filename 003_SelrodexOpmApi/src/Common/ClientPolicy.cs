@@ -248,7 +248,7 @@ namespace Selrodex.OpmApi.Common
                 string defaultExpiryHoursString = XmlUtility.ReadElement(configurationNode.SelectSingleNode(GUESTINVITESETTINGS), "expiry", "");
                 string expiryTimeSelectableString = XmlUtility.ReadElement(configurationNode.SelectSingleNode(GUESTINVITESETTINGS), "choose_expiry_time", "");
                 string defaultDeleteWithContactString = XmlUtility.ReadElement(configurationNode.SelectSingleNode(GUESTINVITESETTINGS), "deactivate_guest_user_account_removed_from_contact_list", "");
-                string defaultInviteExpertAutomaticallypString = XmlUtility.ReadElement(configurationNode.SelectSingleNode(GUESTINVITESETTINGS), "call_host_immediately", "");
+                string defaultInviteExpertAutomaticallyString = XmlUtility.ReadElement(configurationNode.SelectSingleNode(GUESTINVITESETTINGS), "call_host_immediately", "");
                 string useInviterEmailAddressEnabledString = XmlUtility.ReadElement(configurationNode.SelectSingleNode(GUESTINVITESETTINGS), "from_email", "");
                 string customFieldString = XmlUtility.ReadElement(configurationNode.SelectSingleNode(GUESTINVITESETTINGS), "custom_field", "");
                 string allowSettingUserModeString = XmlUtility.ReadElement(configurationNode.SelectSingleNode(GUESTINVITESETTINGS), "allow_setting_user_mode", "");
@@ -259,22 +259,22 @@ namespace Selrodex.OpmApi.Common
                 // bad sms_max_message_length, expiry or from_email makes this getter fail.
                 var guestInviteSettings = new GuestInviteSettings()
                 {
-                    GuestUsersEnabled = (guestUsersEnabledString == "yes" ? 1 : 0) != 0,
-                    IsConnectLicenseAvailable = (isConnectLicenseAvailable == "yes" ? 1 : 0) != 0,
-                    GuestUsersSmsEnabled = (guestUsersSmsEnabledString == "yes" ? 1 : 0) != 0,
+                    GuestUsersEnabled = guestUsersEnabledString == "yes",
+                    IsConnectLicenseAvailable = isConnectLicenseAvailable == "yes",
+                    GuestUsersSmsEnabled = guestUsersSmsEnabledString == "yes",
                     GuestUsersMaxSmsMessageLength = string.IsNullOrEmpty(guestUsersMaxSmsMessageLengthString) ? 100 : int.Parse(guestUsersMaxSmsMessageLengthString),
-                    GuestUsersMustChangeInitialPassword = (guestUsersMustChangeInitialPasswordString == "yes" ? 1 : 0) != 0,
-                    GuestUsersSendConfirmationEmail = (guestUsersSendConfirmationEmailString == "yes" ? 1 : 0) != 0,
-                    ExpiryTimeSelectable = (expiryTimeSelectableString == "yes" ? 1 : 0) != 0,
+                    GuestUsersMustChangeInitialPassword = guestUsersMustChangeInitialPasswordString == "yes",
+                    GuestUsersSendConfirmationEmail = guestUsersSendConfirmationEmailString == "yes",
+                    ExpiryTimeSelectable = expiryTimeSelectableString == "yes",
                     DefaultExpiryHours = string.IsNullOrEmpty(defaultExpiryHoursString) ? 24 : int.Parse(defaultExpiryHoursString),
                     RecordImageAndVideoEnabled = recordImageAndVideoEnabledString != "yes",
                     GlobalContactsAccessEnabled = globalContactsAccessEnabledString != "yes",
-                    GuestUsersDefaultDeleteWithContact = (defaultDeleteWithContactString == "yes" ? 1 : 0) != 0,
-                    DefaultCallInviterAutomatically = (defaultInviteExpertAutomaticallypString == "yes" ? 1 : 0) != 0,
-                    UseInviterEmailAddressEnabled = ((string.IsNullOrEmpty(useInviterEmailAddressEnabledString) ? 1 : int.Parse(useInviterEmailAddressEnabledString) == 1 ? 1 : 0) != 0),
+                    GuestUsersDefaultDeleteWithContact = defaultDeleteWithContactString == "yes",
+                    DefaultCallInviterAutomatically = defaultInviteExpertAutomaticallyString == "yes",
+                    UseInviterEmailAddressEnabled = string.IsNullOrEmpty(useInviterEmailAddressEnabledString) || int.Parse(useInviterEmailAddressEnabledString) == 1,
                     CustomFields = GuestInviteSettings.CustomFieldValueFromXml(customFieldString),
-                    AllowSettingUserMode = (allowSettingUserModeString == "yes" ? 1 : 0) != 0,
-                    DefaultUserMode = (GuestInviteSettings.EDefaultUserMode)(defaultUserMode == "0" ? 0 : 1)
+                    AllowSettingUserMode = allowSettingUserModeString == "yes",
+                    DefaultUserMode = defaultUserMode == "0" ? GuestInviteSettings.EDefaultUserMode.Expert : GuestInviteSettings.EDefaultUserMode.Field
                 };
 
                 return guestInviteSettings;
