@@ -2709,7 +2709,7 @@ namespace Selrodex.VideoPortalApi
         /// </summary>
         string GetFullServerXPath(string sxp)
         {
-            var fullSxp = (string)sxp.Clone();
+            var fullSxp = sxp;
             if (fullSxp.Length < rootServerDirectory.Length || fullSxp.Substring(0, rootServerDirectory.Length) != rootServerDirectory)
             {
                 fullSxp = rootServerDirectory + fullSxp;
@@ -2725,7 +2725,7 @@ namespace Selrodex.VideoPortalApi
                 // The call folder name is taken without a trailing separator, and appended only if
                 // the path does not already end with it. For example, "/data/Call_01/" adds
                 // "/Call_01".
-                var cfRemoveTrail = cf[cf.Length - 1] == Path.DirectorySeparatorChar || cf[cf.Length - 1] == Path.AltDirectorySeparatorChar ? cf.Substring(0, cf.Length - 1) : (string)cf.Clone();
+                var cfRemoveTrail = cf[cf.Length - 1] == Path.DirectorySeparatorChar || cf[cf.Length - 1] == Path.AltDirectorySeparatorChar ? cf.Substring(0, cf.Length - 1) : cf;
                 var cfName = cfRemoveTrail.Substring(cfRemoveTrail.LastIndexOfAny(new char[] { Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar }) + 1);
                 if (!fullSxp.EndsWith(cfName))
                 {
@@ -2813,7 +2813,7 @@ namespace Selrodex.VideoPortalApi
             if (Directory.Exists(folder))
             {
                 // Remove the trailing separator if it exists
-                var f = folder[folder.Length - 1] == Path.DirectorySeparatorChar || folder[folder.Length - 1] == Path.AltDirectorySeparatorChar ? folder.Substring(0, folder.Length - 1) : (string)folder.Clone();
+                var f = folder[folder.Length - 1] == Path.DirectorySeparatorChar || folder[folder.Length - 1] == Path.AltDirectorySeparatorChar ? folder.Substring(0, folder.Length - 1) : folder;
 
                 // First get a list of files that have already been uploaded from this folder
                 var inf = GetUploadFileInfoForCall(f);

@@ -13,7 +13,7 @@ namespace Selrodex.OpmApi.ClientWebService
         /// Constructor
         /// </summary>
         public ReportCallStatisticsRequest()
-            : this((string)null)
+            : this(null)
         {
         }
 

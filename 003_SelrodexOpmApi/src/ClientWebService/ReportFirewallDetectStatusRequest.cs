@@ -13,7 +13,7 @@ namespace Selrodex.OpmApi.ClientWebService
         /// Constructor
         /// </summary>
         public ReportFirewallDetectStatusRequest()
-            : this((string)null)
+            : this(null)
         {
         }
 

@@ -17,7 +17,7 @@ namespace Selrodex.OpmApi.ClientWebService
         /// Submits updated client settings to the server.
         /// </summary>
         public UpdateClientSettingsRequest()
-            : this((string)null)
+            : this(null)
         {
         }
 

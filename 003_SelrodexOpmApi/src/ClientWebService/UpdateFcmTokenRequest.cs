@@ -13,7 +13,7 @@ namespace Selrodex.OpmApi.ClientWebService
         /// Submits updated Google Firebase Cloud Messaging token to the server.
         /// </summary>
         public UpdateFcmTokenRequest()
-            : this((string)null)
+            : this(null)
         {
         }
 

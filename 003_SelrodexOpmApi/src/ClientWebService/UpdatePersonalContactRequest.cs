@@ -16,7 +16,7 @@ namespace Selrodex.OpmApi.ClientWebService
         /// <summary>
         /// Submits updated personal contact information to the server.
         /// </summary>
-        public UpdatePersonalContactRequest() : this((string)null)
+        public UpdatePersonalContactRequest() : this(null)
         {
         }
 

@@ -16,7 +16,7 @@ namespace Selrodex.OpmApi.ClientWebService
         /// <summary>
         /// Submits updated user profile information to the server.
         /// </summary>
-        public UpdateUserProfileRequest() : this((string)null)
+        public UpdateUserProfileRequest() : this(null)
         {
         }
 

@@ -27,7 +27,7 @@ namespace Selrodex.OpmApi.Common
         /// matching the Utc property name.
         /// </summary>
         public GuestInviteInfo()
-            : this("", "", "email", "", "", "en", "en", 24, false, "", (string)null, DateTime.UtcNow, "", "")
+            : this("", "", "email", "", "", "en", "en", 24, false, "", null, DateTime.UtcNow, "", "")
         { }
 
         private int id = -1;
