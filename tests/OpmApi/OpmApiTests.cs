@@ -198,6 +198,9 @@ namespace Tests.OpmApi
             Assert.True(control.Merge(new MemoryStream(sealedStream.ToArray())));
             Assert.Equal(EConfigAccessLevel.Locked, control.GetAccessLevel(EConfigAccessItem.StandbyTimeout));
             Assert.False(control.Merge(new MemoryStream(Encoding.UTF8.GetBytes("not xml at all"))));
+            control.RequireEncryptionOnLoad = true;
+            Assert.False(control.Load(new MemoryStream(Encoding.UTF8.GetBytes(AccessXml))));
+            Assert.True(control.Load(new MemoryStream(sealedStream.ToArray())));
             Directory.Delete(dir, true);
         }
 

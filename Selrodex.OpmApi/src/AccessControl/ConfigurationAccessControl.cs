@@ -737,7 +737,8 @@ namespace Selrodex.OpmApi.AccessControl
 
                 // Loading the document and reading the top level node
                 doc = XmlUtility.LoadDocFromXmlStream(inputStream, out mek);
-                if (doc == null)
+                // A plain document is refused when this instance requires encryption.
+                if (doc == null || (requireEncryptionOnLoad && mek == SecurityUtilities.EMasterEncryptionKey.NONE))
                 {
                     return false;
                 }
