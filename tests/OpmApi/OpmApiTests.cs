@@ -330,8 +330,12 @@ namespace Tests.OpmApi
             Assert.Equal(new List<string> { "127.0.0.2" }, adapter.IpAddresses);
 
             var untouched = new RemoteAgentStatus { DeviceName = "keep" };
-            untouched.Load("<other/>");
+            Assert.False(untouched.Load("<other/>"));
+            Assert.False(untouched.Load("<RAS><HW>"));
             Assert.Equal("keep", untouched.DeviceName);
+
+            untouched.SnmpUpdateUriList.Add(new MRMUriStruct { BaseUri = "https://u.example.org" });
+            Assert.False(untouched.Save(new MemoryStream()));
         }
     }
 }

@@ -571,8 +571,8 @@ namespace Selrodex.OpmApi.RemoteManagement
                 settings.Encoding = System.Text.Encoding.UTF8;
 
                 // Closing the writer in the finally block also flushes it. Data written by the
-                // time of an exception may already be in outputStream, so a failed save can leave
-                // a partial document.
+                // time of an exception may already be in outputStream, so a failed save, which
+                // returns false, can leave a partial document.
                 writer = XmlWriter.Create(outputStream, settings);
 
                 writer.WriteStartDocument();
@@ -838,6 +838,8 @@ namespace Selrodex.OpmApi.RemoteManagement
             }
             catch (Exception)
             {
+                // The document written so far is incomplete.
+                return false;
             }
             finally
             {
@@ -845,7 +847,6 @@ namespace Selrodex.OpmApi.RemoteManagement
                     writer.Close();
             }
 
-            // This returns true even after an exception was caught above.
             return true;
         }
 
@@ -1213,8 +1214,8 @@ namespace Selrodex.OpmApi.RemoteManagement
                 }
             }
 
-            // This returns true whether or not a RAS element was found.
-            return true;
+            // False when the stream held no readable RAS element, so nothing was loaded.
+            return null != xnRemoteAgentStatus;
         }
     };
 };
