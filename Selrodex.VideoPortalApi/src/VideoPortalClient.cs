@@ -159,21 +159,25 @@ namespace Selrodex.VideoPortalApi
         }
 
         /// <summary>
-        /// Idempotent: once connected, or after Dispose, it returns at once. The upload loop is
-        /// therefore started only on the first successful call, and only when uploads are enabled.
+        /// Idempotent: once connected with the upload loop running, or after Dispose, it returns
+        /// at once. The upload loop is therefore started on the first successful call, and again
+        /// after Disconnect, and only when uploads are enabled.
         /// </summary>
         public bool Connect()
         {
-            if (disposedValue || mClient != null) return mClient != null;
+            if (disposedValue || (mClient != null && (keepRunning || !mbEnableUpload))) return mClient != null;
 
-            ReconnectClient();
+            if (mClient == null) ReconnectClient();
 
             if(mbEnableUpload)
             {
+                // A loop stopped by Disconnect ends its pass first, so only one loop runs.
+                uploadThread?.Wait();
+                keepRunning = true;
                 // The queue is restored before the loop starts, so the first pass sees the saved
                 // jobs.
                 RestartUploads();
-                Task.Run(async () => 
+                uploadThread = Task.Run(async () => 
                 {
                     try
                     {
@@ -1755,13 +1759,16 @@ namespace Selrodex.VideoPortalApi
             List<VpUploadJob> incompleteJobs = new List<VpUploadJob>();
 
             // Lists only jobs owned by the logged-in user.
-            uploadJobs.ForEach(vuj =>
+            lock (uploadJobLock)
             {
-                if (vuj.UserName == mCredentials.Username)
+                uploadJobs.ForEach(vuj =>
                 {
-                    incompleteJobs.Add(vuj);
-                }
-            });
+                    if (vuj.UserName == mCredentials.Username)
+                    {
+                        incompleteJobs.Add(vuj);
+                    }
+                });
+            }
 
             return incompleteJobs;
         }
@@ -1769,13 +1776,16 @@ namespace Selrodex.VideoPortalApi
         {
             List<VpUploadJob> completeJobs = new List<VpUploadJob>();
 
-            completeUploadJobs.ForEach(vuj =>
+            lock (uploadJobLock)
             {
-                if (vuj.UserName == mCredentials.Username)
+                completeUploadJobs.ForEach(vuj =>
                 {
-                    completeJobs.Add(vuj);
-                }
-            });
+                    if (vuj.UserName == mCredentials.Username)
+                    {
+                        completeJobs.Add(vuj);
+                    }
+                });
+            }
 
             return completeJobs;
         }
@@ -2465,6 +2475,7 @@ namespace Selrodex.VideoPortalApi
         public bool CancelAllUploads(bool waitForCompletion)
         {
             var bCancelled = false;
+            var cancelledJobs = new List<VpUploadJob>();
 
             lock (uploadJobLock)
             {
@@ -2472,8 +2483,9 @@ namespace Selrodex.VideoPortalApi
                 {
                     if (vuj.IsCancellable)
                     {
-                        // Call not immediately and do the rest inside
-                        CancelUpload(vuj, waitForCompletion);
+                        // The wait is done below, outside the lock that a stopping job needs
+                        CancelUpload(vuj, false);
+                        cancelledJobs.Add(vuj);
                         bCancelled = true;
                     }
                     else if (vuj.IsErrored) // This job has had an error, just set the state
@@ -2485,6 +2497,11 @@ namespace Selrodex.VideoPortalApi
                 }
 
                 SaveUploadJobCache();
+            }
+
+            if (waitForCompletion)
+            {
+                cancelledJobs.ForEach(vuj => vuj.StoppedEvent.WaitOne());
             }
 
             // Intentionally don't update progress here since this job is being deleted
@@ -3437,16 +3454,17 @@ namespace Selrodex.VideoPortalApi
                         // Folder preparation differs by role: contributors go through the
                         // contributor interface, and workspace users have the root workspace path
                         // ensured directly.
+                        bool rootFolderReady;
                         if (!isWorkspaceUser)
                         {
-                            await CreateFolderWsContributor(vuj, rootServerDirectory, true, blockUploadFolderPermissionsInheritance, vuj.ServerXPath);
+                            rootFolderReady = await CreateFolderWsContributor(vuj, rootServerDirectory, true, blockUploadFolderPermissionsInheritance, vuj.ServerXPath) != null;
                         }
                         else
                         {
-                            await EnsureServerFolderExists(vuj, rootServerDirectory);
+                            rootFolderReady = await EnsureServerFolderExists(vuj, rootServerDirectory);
                         }
 
-                        if (!vuj.IsCancelled)
+                        if (rootFolderReady && !vuj.IsCancelled)
                         {
                             Document serverFolderDoc = null;
 
@@ -3487,7 +3505,7 @@ namespace Selrodex.VideoPortalApi
                                 SetUploadJobState(vuj, VpUploadJob.EState.Error, true);
                             }
                         }
-                        else
+                        else if (!vuj.IsCancelled)
                         {
                             SetUploadJobErrorMessage(vuj, "Error creating root folder on the server", false);
                             SetUploadJobState(vuj, VpUploadJob.EState.Error, true);
@@ -3550,6 +3568,7 @@ namespace Selrodex.VideoPortalApi
         IWorkspaceContributer user = null;
 
         private bool keepRunning = true;                     // Determines whether the background thread should remain alive
+        private Task uploadThread = null;                    // The running upload loop
         private bool pauseNoNetwork;                         // Pauses network access since we have been notified that the app has lost network or gone background
         private bool pauseInCall;                         // Pauses network access while in a call
 

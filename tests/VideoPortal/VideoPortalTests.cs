@@ -339,6 +339,20 @@ namespace Tests.VideoPortal
             Assert.Equal(File.ReadAllBytes(cancelled), server.Blob(Root + "Images/Slow/cancel.jpg"));
             Assert.True(client.DeleteCompletedUpload(cancelled));
             Assert.Null(client.FindOfflineUpload(cancelled));
+
+            client.MaxUploadBitrate = 64000;
+            string all = Jpeg(folder, "all.jpg", 40000);
+            client.UploadOfflineFiles(new List<string> { all });
+            WaitFor(() => client.FindOfflineUpload(all).IsUploading);
+            Assert.True(Task.Run(() => client.CancelAllUploads(true)).Wait(TimeSpan.FromSeconds(10)), "CancelAllUploads(true) did not return");
+            Assert.True(client.FindOfflineUpload(all).IsCancelled);
+
+            client.Disconnect();
+            client.MaxUploadBitrate = 0;
+            Assert.True(client.RestartUpload(client.FindOfflineUpload(all)));
+            Assert.True(client.Connect());
+            WaitFor(() => client.FindOfflineUpload(all).IsComplete);
+            Assert.Equal(File.ReadAllBytes(all), server.Blob(Root + "Images/Slow/all.jpg"));
         }
 
         [Fact]
@@ -385,6 +399,16 @@ namespace Tests.VideoPortal
             Assert.False(job.NetworkError);
 
             Assert.Null(Client().QueryGroup("missing"));
+
+            Client().AddTenant("acme");
+            var outside = Client(upload: true);
+            outside.RootServerDirectory = "/acme/elsewhere/";
+            outside.Connect();
+            Assert.NotNull(await outside.CreateFolder(new VpUploadJob(), "/acme/", false, false, "/acme/elsewhere", false, ""));
+            string lost = Jpeg(Path.Combine(dir, "Lost"), "lost.jpg", 5000);
+            Assert.True(outside.UploadOfflineFiles(new List<string> { lost }));
+            WaitFor(() => outside.FindOfflineUpload(lost).IsErrored);
+            Assert.Null(server.Blob("/acme/elsewhere/Images/Lost/lost.jpg"));
             var stopped = new VideoPortalClient("http://127.0.0.1:" + FreePort() + "/", "Administrator", new LSSecureString(Password), false);
             var offline = await Assert.ThrowsAsync<HttpRequestException>(() => stopped.GetTenantsAsync());
             job.LastException = offline;
