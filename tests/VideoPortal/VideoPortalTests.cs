@@ -409,6 +409,7 @@ namespace Tests.VideoPortal
             Assert.True(outside.UploadOfflineFiles(new List<string> { lost }));
             WaitFor(() => outside.FindOfflineUpload(lost).IsErrored);
             Assert.Null(server.Blob("/acme/elsewhere/Images/Lost/lost.jpg"));
+
             var stopped = new VideoPortalClient("http://127.0.0.1:" + FreePort() + "/", "Administrator", new LSSecureString(Password), false);
             var offline = await Assert.ThrowsAsync<HttpRequestException>(() => stopped.GetTenantsAsync());
             job.LastException = offline;
